@@ -1,0 +1,3 @@
+using Microsoft.UI.Xaml;
+
+namespace PTP3.Themes;
