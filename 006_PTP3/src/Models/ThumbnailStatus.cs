@@ -1,0 +1,6 @@
+namespace PTP3.Models;
+
+public enum ThumbnailStatus
+{
+    Idle, Loading, Error,
+}
