@@ -250,6 +250,9 @@ public class KrpanoService
         // For panoramas loaded from existing output, their scenes are already in tour.xml
         // Only merge scenes from temp dirs that correspond to newly processed panoramas
         List<string> mergedDirs = [.. existingOutput ? tempDirs : tempDirs.Skip(1)];
+        // The scenes each temp dir brought in, so that a renamed tile folder repoints only its own.
+        Dictionary<string, List<XElement>> scenesByDir = tempDirs.ToDictionary(dir => dir, _ => new List<XElement>());
+        scenesByDir[tempDirs[0]].AddRange(existingOutput ? [] : outputRoot.Elements("scene"));
         // On a first run, tempDirs[0] is skipped so its scenes are not added twice.
         foreach (string dir in mergedDirs)
         {
@@ -277,6 +280,7 @@ public class KrpanoService
                 }
                 
                 outputRoot.Add(scene);
+                scenesByDir[dir].Add((XElement)outputRoot.LastNode!);
             }
         }
 
@@ -326,7 +330,7 @@ public class KrpanoService
                 {
                     // Scene attributes still name the folder makepano created, so references to it
                     // are rewritten to the renamed folder.
-                    RenameSceneFolderReferences(outputRoot, dirName, actualDirName);
+                    RenameSceneFolderReferences(scenesByDir[tempDir], dirName, actualDirName);
                 }
 
                 // If one temp panos dir holds several tile folders, the last one enumerated is
@@ -413,13 +417,13 @@ public class KrpanoService
         }
     }
 
-    // Updates attribute values that reference the old tile folder to use the new folder name.
-    private static void RenameSceneFolderReferences(XElement root, string oldFolder, string newFolder)
+    // Updates attribute values of the given scenes that reference the old tile folder to use the new one.
+    private static void RenameSceneFolderReferences(IEnumerable<XElement> scenes, string oldFolder, string newFolder)
     {
-        foreach (XAttribute attr in root.Descendants()
+        foreach (XAttribute attr in scenes.DescendantsAndSelf()
             .SelectMany(e => e.Attributes()))
         {
-            if (attr.Value.Contains("$" + PanosDir + "/" + oldFolder + "/"))
+            if (attr.Value.Contains($"{PanosDir}/{oldFolder}/"))
             {
                 attr.Value = attr.Value.Replace($"panos/{oldFolder}/", $"panos/{newFolder}/");
             }
