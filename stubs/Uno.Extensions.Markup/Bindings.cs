@@ -1,0 +1,59 @@
+// Stand-in for Uno.Extensions.Markup (package not served here): the binding a property builder
+// makes, and the path it reads from the lambda's text.
+using Microsoft.UI.Xaml.Data;
+using Uno.Extensions.Markup.Internals.Converters;
+
+namespace Uno.Extensions.Markup.Internals.Bindings;
+
+public sealed class BindingBuilder<TSource>
+{
+	private readonly Binding _binding;
+
+	internal BindingBuilder(Binding binding) => _binding = binding;
+
+	public BindingBuilder<TSource> Convert<TTarget>(Func<TSource, TTarget> convertDelegate)
+	{
+		_binding.Converter = new DelegateConverter(value => convertDelegate(value is TSource source ? source : default));
+		return this;
+	}
+
+	public BindingBuilder<TSource> Source(object source)
+	{
+		_binding.Source = source;
+		return this;
+	}
+
+	public BindingBuilder<TSource> Mode(BindingMode mode)
+	{
+		_binding.Mode = mode;
+		return this;
+	}
+}
+
+public static class BindingPath
+{
+	/// <summary>
+	/// The path a lambda's text names, relative to the data context: "() => vm.User.Name" gives
+	/// "User.Name" (the first name is the view model the lambda captured); "() => vm" gives "".
+	/// </summary>
+	public static string FromExpression(string expression)
+	{
+		if (string.IsNullOrWhiteSpace(expression))
+		{
+			return string.Empty;
+		}
+		var body = expression;
+		var arrow = body.IndexOf("=>", StringComparison.Ordinal);
+		if (arrow >= 0)
+		{
+			body = body[(arrow + 2)..];
+		}
+		body = body.Replace("?.", ".").Replace("!", "").Replace(" ", "").Replace("\n", "").Replace("\r", "").Replace("\t", "");
+		var end = body.IndexOfAny(['.', '[']);
+		if (end < 0)
+		{
+			return string.Empty;
+		}
+		return body[end..].TrimStart('.');
+	}
+}
