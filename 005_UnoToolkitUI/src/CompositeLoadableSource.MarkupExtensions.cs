@@ -5,7 +5,6 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using Uno.Toolkit;
 using Uno.Toolkit.UI;
-using Uno.UI.Toolkit;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;

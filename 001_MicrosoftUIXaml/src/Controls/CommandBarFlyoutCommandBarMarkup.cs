@@ -69,7 +69,7 @@ namespace Microsoft.UI.Xaml.Controls
 			// The resource parent is set before assignment so resource lookups made by the
 			// settings object resolve against this element.
 			global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent(flyoutTemplateSettings, element);
-			element.FlyoutTemplateSettings = flyoutTemplateSettings;
+			typeof(global::Microsoft.UI.Xaml.Controls.Primitives.CommandBarFlyoutCommandBar).GetProperty(nameof(element.FlyoutTemplateSettings)).SetValue(element, flyoutTemplateSettings); // its setter is not public in Uno 7
 			return element;
 		}
 

@@ -37,7 +37,7 @@ namespace Microsoft.UI.Xaml.Controls
 			// instead of being created here.
 			if (element.PrimaryCommands == null)
 			{
-				throw new System.NullReferenceException("PrimaryCommands");
+				throw new global::System.NullReferenceException("PrimaryCommands");
 			}
 
 			// Null entries are skipped, so passing nulls adds nothing; duplicates are added as
@@ -65,7 +65,7 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 			if (element.SecondaryCommands == null)
 			{
-				throw new System.NullReferenceException("SecondaryCommands");
+				throw new global::System.NullReferenceException("SecondaryCommands");
 			}
 
 			foreach (var item in secondaryCommands)

@@ -34,7 +34,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 					_weakElement = null;
 					return;
 				}
-				_weakElement = new System.WeakReference<global::Microsoft.UI.Xaml.DependencyObject>(value);
+				_weakElement = new global::System.WeakReference<global::Microsoft.UI.Xaml.DependencyObject>(value);
 			}
 		}
 

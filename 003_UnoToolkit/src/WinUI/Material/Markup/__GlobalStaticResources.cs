@@ -82,7 +82,6 @@ namespace Uno.Toolkit.WinUI.Material.Markup
 
                 global::Uno.UI.Lottie.GlobalStaticResources.Initialize();
 
-                global::Uno.UI.Toolkit.GlobalStaticResources.Initialize();
 
                 global::Uno.WinUI.Markup.GlobalStaticResources.Initialize();
 
@@ -102,7 +101,6 @@ namespace Uno.Toolkit.WinUI.Material.Markup
 
                 global::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
 
-                global::Uno.UI.Toolkit.GlobalStaticResources.RegisterDefaultStyles();
 
                 global::Uno.WinUI.Markup.GlobalStaticResources.RegisterDefaultStyles();
 
@@ -122,7 +120,6 @@ namespace Uno.Toolkit.WinUI.Material.Markup
 
                 global::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
 
-                global::Uno.UI.Toolkit.GlobalStaticResources.RegisterResourceDictionariesBySource();
 
                 global::Uno.WinUI.Markup.GlobalStaticResources.RegisterResourceDictionariesBySource();
 

@@ -37,19 +37,16 @@ namespace Uno.Toolkit.WinUI.Markup
                 global::Uno.Extensions.Markup.GlobalStaticResources.Initialize();
                 global::Uno.Toolkit.UI.GlobalStaticResources.Initialize();
                 global::Uno.UI.GlobalStaticResources.Initialize();
-                global::Uno.UI.Toolkit.GlobalStaticResources.Initialize();
                 global::Uno.WinUI.Markup.GlobalStaticResources.Initialize();
 
                 global::Uno.Extensions.Markup.GlobalStaticResources.RegisterDefaultStyles();
                 global::Uno.Toolkit.UI.GlobalStaticResources.RegisterDefaultStyles();
                 global::Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
-                global::Uno.UI.Toolkit.GlobalStaticResources.RegisterDefaultStyles();
                 global::Uno.WinUI.Markup.GlobalStaticResources.RegisterDefaultStyles();
 
                 global::Uno.Extensions.Markup.GlobalStaticResources.RegisterResourceDictionariesBySource();
                 global::Uno.Toolkit.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
                 global::Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
-                global::Uno.UI.Toolkit.GlobalStaticResources.RegisterResourceDictionariesBySource();
                 global::Uno.WinUI.Markup.GlobalStaticResources.RegisterResourceDictionariesBySource();
             }
         }
