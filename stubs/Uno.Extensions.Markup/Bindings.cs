@@ -22,12 +22,6 @@ public sealed class BindingBuilder<TSource>
 		_binding.Source = source;
 		return this;
 	}
-
-	public BindingBuilder<TSource> Mode(BindingMode mode)
-	{
-		_binding.Mode = mode;
-		return this;
-	}
 }
 
 public static class BindingPath
@@ -35,6 +29,7 @@ public static class BindingPath
 	/// <summary>
 	/// The path a lambda's text names, relative to the data context: "() => vm.User.Name" gives
 	/// "User.Name" (the first name is the view model the lambda captured); "() => vm" gives "".
+	/// A Source given to the binding takes the data context's place.
 	/// </summary>
 	public static string FromExpression(string expression)
 	{
@@ -48,7 +43,7 @@ public static class BindingPath
 		{
 			body = body[(arrow + 2)..];
 		}
-		body = body.Replace("?.", ".").Replace("!", "").Replace(" ", "").Replace("\n", "").Replace("\r", "").Replace("\t", "");
+		body = string.Concat(body.Where(c => !char.IsWhiteSpace(c) && c != '!' && c != '?'));
 		var end = body.IndexOfAny(['.', '[']);
 		if (end < 0)
 		{

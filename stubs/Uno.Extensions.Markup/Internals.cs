@@ -9,23 +9,10 @@ public sealed class MarkupExtensionAttribute : Attribute
 
 public static class ModuleConfiguration
 {
-	private static readonly Dictionary<string, bool> _modules = new();
-
-	/// <summary>Records a markup module and whether it asked for hot reload support. Runs from
-	/// module initializers when an assembly loads, so it creates no UI object.</summary>
+	/// <summary>Called by the module initializer of each markup library when its assembly loads.
+	/// Hot reload, which it would set up, is not part of this stand-in: there is nothing to do, and
+	/// no UI object may be made this early.</summary>
 	public static void Configure(string moduleName, bool isHotReloadEnabled)
 	{
-		lock (_modules)
-		{
-			_modules[moduleName] = isHotReloadEnabled;
-		}
-	}
-
-	public static bool IsHotReloadEnabled(string moduleName)
-	{
-		lock (_modules)
-		{
-			return _modules.TryGetValue(moduleName, out var enabled) && enabled;
-		}
 	}
 }

@@ -8,10 +8,6 @@ public sealed class StyleBuilder<T> where T : DependencyObject
 {
 	public StyleBuilder(Style style) => Style = style;
 
-	public StyleBuilder() : this(new Style(typeof(T)))
-	{
-	}
-
 	public Style Style { get; }
 
 	public StyleBuilder<T> Add(DependencyProperty property, object value)
@@ -31,6 +27,4 @@ public sealed class StyleBuilder<T> where T : DependencyObject
 		configureProperty(builder);
 		return Add(property, builder.SetterValue(typeof(TProperty)));
 	}
-
-	public static implicit operator Style(StyleBuilder<T> builder) => builder.Style;
 }
