@@ -196,17 +196,19 @@ public partial record BuildModel : LocaleModel, IModel<BuildViewModel>
     /// </summary>
     public async ValueTask SetOutputPath(string path, CancellationToken ct = default)
     {
-        await OutputPath.UpdateAsync(_ => path, ct);
-
         Project? p = await Project.Value(ct);
         if (p is null)
         {
+            await OutputPath.UpdateAsync(_ => path, ct);
             return;
         }
 
         Project updated = p with { OutputPath = path };
         await updated.Save(ct);
         await ProjectModel.Project.UpdateAsync(_ => updated, ct);
+        // The project holds the path before OutputPath changes, so the OutputPath handler finds
+        // nothing to save instead of writing the same file at the same time.
+        await OutputPath.UpdateAsync(_ => path, ct);
         await ShowAutoSaved(ct);
     }
 
