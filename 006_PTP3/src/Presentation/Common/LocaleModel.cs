@@ -13,7 +13,7 @@ public partial record LocaleModel : IAsyncDisposable
     private static readonly ResourceManager Strings = new("PTP3.Strings.Resources", typeof(LocaleModel).Assembly);
     private static readonly IState<string> SharedLocale = State<string>.Value(typeof(LocaleModel), () => "en");
 
-    /// <summary>Raised after the language changed.</summary>
+    /// <summary>Raised after the language changed, through SetLocale or the Locale state.</summary>
     public static event Action? LocaleChanged;
 
     /// <summary>The model constructed last.</summary>
@@ -25,6 +25,15 @@ public partial record LocaleModel : IAsyncDisposable
 
     internal object? __reactiveBindableViewModel { get; set; }
 
+    static LocaleModel()
+    {
+        SharedLocale.ForEachAsync((_, _) =>
+        {
+            LocaleChanged?.Invoke();
+            return ValueTask.CompletedTask;
+        });
+    }
+
     public LocaleModel(IServiceProvider services)
     {
         Current = this;
@@ -34,11 +43,7 @@ public partial record LocaleModel : IAsyncDisposable
     public static string Localize(string key)
         => Strings.GetString(key, CultureInfo.GetCultureInfo(SharedLocale.Value().Result)) ?? key;
 
-    public async ValueTask SetLocale(string locale)
-    {
-        await Locale.UpdateAsync(_ => CultureInfo.GetCultureInfo(locale).Name);
-        LocaleChanged?.Invoke();
-    }
+    public ValueTask SetLocale(string locale) => Locale.UpdateAsync(_ => CultureInfo.GetCultureInfo(locale).Name);
 
     public ValueTask DisposeAsync() => SourceContext.GetOrCreate(this).DisposeAsync();
 
