@@ -20,6 +20,7 @@ public sealed class ModelTests : IAsyncDisposable
         .AddLogging()
         .AddSingleton<SkiaFallbackHandler>()
         .AddSingleton<ThumbnailService>()
+        .AddSingleton<KrpanoService>()
         .AddSingleton(Options.Create(new AppConfig { Environment = "Test" }))
         .AddSingleton<ProjectModel>()
         .BuildServiceProvider();

@@ -645,6 +645,26 @@ public sealed partial class Shell : UserControl, IContentControlProvider
         }
     }
 
+    private async Task OnBuildClick()
+    {
+        try
+        {
+            await GetProjectModel().Build();
+        }
+        catch (NoProjectLoadedException)
+        {
+            await ShowErrorDialog("Main_Error_Title", LocaleModel.Localize("Main_Error_NoProject"));
+        }
+        catch (KrpanoBinariesMissingException ex)
+        {
+            await ShowErrorDialog("Main_Error_Title", string.Format(LocaleModel.Localize("Main_Error_BinariesMissing"), string.Join(Environment.NewLine, ex.MissingFiles)));
+        }
+        catch (Exception ex)
+        {
+            await ShowErrorDialog("Main_Error_Title", ex.Message);
+        }
+    }
+
     private Task ShowInfoDialog(string titleKey, string message)
         => AppDialogs.ShowInfo(XamlRoot, titleKey, message);
 

@@ -14,6 +14,7 @@ namespace PTP3.Presentation.Common;
 public partial record ProjectModel : LocaleModel
 {
     private readonly ThumbnailService _thumbnailService;
+    private readonly KrpanoService _krpanoService;
 
     public IState<Project?> Project { get; }
     public IState<bool> IsModified { get; }
@@ -58,6 +59,7 @@ public partial record ProjectModel : LocaleModel
         BuildStatus = State<BuildStatus>.Value(this, () => Models.BuildStatus.Idle);
 
         _thumbnailService = services.GetRequiredService<ThumbnailService>();
+        _krpanoService = services.GetRequiredService<KrpanoService>();
 
         // Reactive subscription: keep IsModifiedSync up to date.
         _ = IsModified.ForEachAsync((v, _) =>
@@ -294,5 +296,39 @@ public partial record ProjectModel : LocaleModel
         // OutputPath is already cleared.
         await updated.Save(ct);
         await Project.UpdateAsync(_ => updated, ct);
+    }
+
+    /// <summary>
+    /// Builds the tour: every panorama not yet tiled goes through makepano into the project's
+    /// output folder, and each records the tile folder it got in the saved project. BuildStatus
+    /// is Building meanwhile, then Finished, or Error when anything fails.
+    /// </summary>
+    public async ValueTask Build(CancellationToken ct = default)
+    {
+        var project = await Project.Value(ct) ?? throw new NoProjectLoadedException();
+        await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Building, ct);
+        try
+        {
+            _krpanoService.ValidateBinaries();
+            var tileFolders = await _krpanoService.MakePanoramaParallelPerFile(project.OutputPath, project.Panoramas, ct);
+
+            // Panoramas are matched by position: those added while building come after the built ones.
+            var current = (await Project.Value(ct))!;
+            var updated = current with
+            {
+                Panoramas = current.Panoramas
+                    .Select((p, i) => i < tileFolders.Count && tileFolders[i] is { } folder ? p with { TileFolder = folder } : p)
+                    .ToImmutableList(),
+            };
+            await updated.Save(ct);
+            await Project.UpdateAsync(_ => updated, ct);
+            HasBuiltSuccessfully = true;
+            await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Finished, ct);
+        }
+        catch
+        {
+            await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Error, CancellationToken.None);
+            throw;
+        }
     }
 }

@@ -42,6 +42,10 @@ public class ProjectViewModel : LocaleViewModel
             CanExecute = reactive_commandParameter => reactive_commandParameter is string[],
             Execute = async (reactive_commandParameter, reactive_ct) => await model.AddPanoramas((string[])reactive_commandParameter!, reactive_ct),
         }], Command.DefaultErrorHandler, reactive_sourceContext);
+        Build = new AsyncCommand("Build", [new CommandConfig
+        {
+            Execute = async (reactive_commandParameter, reactive_ct) => await model.Build(reactive_ct),
+        }], Command.DefaultErrorHandler, reactive_sourceContext);
     }
 
     public new ProjectModel Model => (ProjectModel)__reactiveModel;
@@ -84,4 +88,5 @@ public class ProjectViewModel : LocaleViewModel
     public IAsyncCommand ClearProject { get; private set; }
     public IAsyncCommand SaveProjectAs { get; private set; }
     public IAsyncCommand AddPanoramas { get; private set; }
+    public IAsyncCommand Build { get; private set; }
 }
