@@ -26,7 +26,7 @@ namespace PTP3
             GlobalStaticResources.Initialize();
             GlobalStaticResources.RegisterResourceDictionariesBySourceLocal();
             global::Uno.UI.DataBinding.BindableMetadata.Provider = new BindableMetadataProvider();
-            this.Resources.MergedDictionaries.Add(new global::Microsoft.UI.Xaml.Controls.XamlControlsResourcesV2());
+            this.Resources.MergedDictionaries.Add(new global::Microsoft.UI.Xaml.Controls.XamlControlsResources());
             var fontOverrides = new global::Microsoft.UI.Xaml.ResourceDictionary()
             {
                 IsParsing = true,
@@ -56,13 +56,13 @@ namespace PTP3
         new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.MenuBarItem) };
-            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
+            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, Value = new global::Microsoft.UI.Xaml.CornerRadius(4) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.IsTabStopProperty, Value = true });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.ExitDisplayModeOnAccessKeyInvokedProperty, Value = false });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, Value = true });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -70,11 +70,11 @@ namespace PTP3
         new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.MenuFlyoutPresenter) };
-            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)49, (byte)49, (byte)49)) });
+            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)49, (byte)49, (byte)49)) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0, -8, 0, 0) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -89,7 +89,7 @@ namespace PTP3
             styleInst.Setters.Add(__Setter_0);
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, Value = (object)12d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -104,7 +104,7 @@ namespace PTP3
             styleInst.Setters.Add(__Setter_0);
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, Value = (object)12d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -125,7 +125,7 @@ namespace PTP3
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator) };
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -133,14 +133,14 @@ namespace PTP3
         new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBox) };
-            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)25, (byte)25, (byte)25)) });
+            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)25, (byte)25, (byte)25)) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)255, (byte)255, (byte)255)) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, Value = (object)global::Microsoft.UI.Text.FontWeights.Normal });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(5, 1, 5, 1) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -148,14 +148,14 @@ namespace PTP3
         new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Button) };
-            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
+            styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(4, 3, 4, 3) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, Value = new global::Microsoft.UI.Xaml.CornerRadius(4) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem)
+            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -164,9 +164,9 @@ namespace PTP3
             {
                 var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar) };
                 styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 12d });
-                styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
+                styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
                 styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-                new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem)
+                global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem)
      });
                 return styleInst;
             });
@@ -178,7 +178,7 @@ namespace PTP3
         /// Each Build_ method hands one style's template to its builder class; the style's
         /// ControlTemplate calls it each time that template is applied.
         /// </summary>
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
@@ -186,14 +186,14 @@ namespace PTP3
         /// Template for MenuFlyoutPresenter, whose style pulls the menu up 8 pixels with a negative
         /// top margin and drops its minimum height to zero.
         /// </summary>
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
         /// <summary>
         /// Template for the default MenuFlyoutItem style, padded 12 on each side.
         /// </summary>
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
@@ -201,19 +201,19 @@ namespace PTP3
         /// Template for NoIconMenuFlyoutItemStyle, whose 36-pixel left padding keeps text aligned
         /// with items that have icons.
         /// </summary>
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }
-        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        private static Microsoft.UI.Xaml.UIElement Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
         {
             return new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings);
         }

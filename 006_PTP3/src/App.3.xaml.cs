@@ -11,15 +11,10 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions;
-using Uno.Extensions.Configuration;
 using Uno.Extensions.Hosting;
-using Uno.Extensions.Localization;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Navigation.Toolkit;
 using Uno.Extensions.Reactive.Config;
-using Uno.UI.Toolkit;
-using PTP3.Features.Menu;
-using PTP3.Features.PTP3;
 using PTP3.Presentation.Common;
 
 
@@ -41,7 +36,7 @@ public partial class App : Application
         _ = RunCloseConfirmationAsync();
     }
 
-    private static ControlTemplate CreateMenuBarItemTemplate() => new ControlTemplate(() =>
+    private static ControlTemplate CreateMenuBarItemTemplate() => global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (_, _) =>
     {
         var contentRoot = new Grid
         {
@@ -83,8 +78,8 @@ public partial class App : Application
 
         // Names must match the states the menu bar item switches to; an unmatched name just leaves
         // the normal look.
-        var commonStates = new VisualStateGroup { Name = "CommonStates" };
-        commonStates.States.Add(new VisualState { Name = "Normal" });
+        var commonStates = new VisualStateGroup().XName("CommonStates");
+        commonStates.States.Add(new VisualState().XName("Normal"));
         commonStates.States.Add(BackgroundState("PointerOver", background, ColorHelper.FromArgb(255, 75, 75, 75)));
         commonStates.States.Add(BackgroundState("Pressed", background, ColorHelper.FromArgb(255, 60, 60, 60)));
         commonStates.States.Add(BackgroundState("Selected", background, ColorHelper.FromArgb(255, 60, 60, 60)));
@@ -101,7 +96,7 @@ public partial class App : Application
 
     private static VisualState BackgroundState(string name, Border target, Windows.UI.Color color)
     {
-        var state = new VisualState { Name = name };
+        var state = new VisualState().XName(name);
         state.Setters.Add(new Setter
         {
             Target = new TargetPropertyPath { Target = target, Path = new PropertyPath("Background") },

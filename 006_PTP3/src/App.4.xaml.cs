@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using PTP3.Services;
-using PTP3.ViewModels;
 using Uno.Resizetizer;
 
 namespace PTP3;
@@ -18,11 +17,6 @@ public partial class App : Application
     private const string PresentationNamespaces =
         "xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" " +
         "xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\"";
-
-    public App()
-    {
-        this.InitializeComponent();
-    }
 
     // Text input template: a bordered area with the scrolling content and the placeholder text,
     // dimmed while the control is disabled.

@@ -38,7 +38,7 @@ namespace PTP3
                 private const string __baseUri_App_a7c604f2a37cc55242d0e569cd315fae = "ms-appx:///App.xaml";
                 private object __ResourceOwner_1;
                 private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
                 {
 
                     this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -84,7 +84,7 @@ namespace PTP3
                 private const string __baseUri_App_a7c604f2a37cc55242d0e569cd315fae = "ms-appx:///App.xaml";
                 private object __ResourceOwner_1;
                 private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
                 {
                     var that = this;
 
@@ -183,14 +183,10 @@ namespace PTP3
                         global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
                         new global::Microsoft.UI.Xaml.VisualStateGroup()
                         {
-                                Name = "CommonStates",
                                 States = 
                                 {
                                         global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
-                                        new global::Microsoft.UI.Xaml.VisualState() 
-                                        {
-                                                    Name = "Disabled"
-                                        },
+                                        new global::Microsoft.UI.Xaml.VisualState().XName("Disabled"),
                                         _ItΞ6_ => 
                                         {
                                             __nameScope.RegisterName("Disabled", _ItΞ6_);
@@ -198,7 +194,7 @@ namespace PTP3
                                         }
                                         )
                                 }
-                        },
+                        }.XName("CommonStates"),
                         _ItΞ5_ =>
                         {
                             __nameScope.RegisterName("CommonStates", _ItΞ5_);

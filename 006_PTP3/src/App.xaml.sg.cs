@@ -14,7 +14,7 @@ namespace PTP3
 		/// </summary>
 		private static ControlTemplate CreateButtonTemplate()
 		{
-			return new ControlTemplate(() =>
+			return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (_, _) =>
 			{
 				var root = new Border { Name = "Root" };
 				root.SetBinding(Border.CornerRadiusProperty, new Binding
@@ -28,10 +28,10 @@ namespace PTP3
 					RelativeSource = new RelativeSource { Mode = RelativeSourceMode.TemplatedParent },
 				});
 
-				var commonStates = new VisualStateGroup { Name = "CommonStates" };
-				commonStates.States.Add(new VisualState { Name = "Normal" });
+				var commonStates = new VisualStateGroup().XName("CommonStates");
+				commonStates.States.Add(new VisualState().XName("Normal"));
 
-				var pointerOver = new VisualState { Name = "PointerOver" };
+				var pointerOver = new VisualState().XName("PointerOver");
 				pointerOver.Setters.Add(new Setter
 				{
 					Target = new TargetPropertyPath(root, new PropertyPath("Background")),
@@ -39,7 +39,7 @@ namespace PTP3
 				});
 				commonStates.States.Add(pointerOver);
 
-				var pressed = new VisualState { Name = "Pressed" };
+				var pressed = new VisualState().XName("Pressed");
 				pressed.Setters.Add(new Setter
 				{
 					Target = new TargetPropertyPath(root, new PropertyPath("Background")),
@@ -47,7 +47,7 @@ namespace PTP3
 				});
 				commonStates.States.Add(pressed);
 
-				var disabled = new VisualState { Name = "Disabled" };
+				var disabled = new VisualState().XName("Disabled");
 				disabled.Setters.Add(new Setter
 				{
 					Target = new TargetPropertyPath(root, new PropertyPath("Opacity")),
@@ -64,7 +64,11 @@ namespace PTP3
 
 		private static ControlTemplate CreateSliderTemplate()
 		{
-			return new ControlTemplate(() =>
+			return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem);
+		}
+
+		private static UIElement Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
+		{
 			{
 				var root = new Grid
 				{
@@ -136,13 +140,13 @@ namespace PTP3
 
 				root.Children.Add(horizontalRoot);
 				return root;
-			});
+			}
 		}
 
 		private static ControlTemplate CreateTransparentTemplate()
 		{
 			// An invisible but hit-testable surface for the page-step buttons.
-			return new ControlTemplate(() => new Grid
+			return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (_, _) => new Grid
 			{
 				Background = new SolidColorBrush(Microsoft.UI.Colors.Transparent),
 			});

@@ -20,7 +20,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 			/// a 12pt Roboto TextBlock, with CommonStates Normal, PointerOver and Pressed changing
 			/// only Root's Background.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -39,7 +39,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 		FontFamily = new global::Microsoft.UI.Xaml.Media.FontFamily(@"ms-appx:///Uno.Fonts.Roboto/Fonts/Roboto-Regular.ttf#Roboto"),
 	}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler10((global::Microsoft.UI.Xaml.Controls.TextBlock __p1) =>
 	{
-		((global::Microsoft.UI.Xaml.UIElement)__p1).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+		((global::Microsoft.UI.Xaml.FrameworkElement)__p1).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 		{
 			// The label text is the templated parent's Content bound through the TextBlock, so
 			// non-string content is shown through its text conversion rather than as a visual
@@ -68,27 +68,20 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 	{
 		global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 		{
-			Name = @"CommonStates",
 			States =
 			{
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"Normal"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"Normal"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"Normal", __p1);
 					__that.Normal = __p1;
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"PointerOver"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"PointerOver"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"PointerOver", __p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = @"PointerOver";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"PointerOver");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							// The setter is built lazily, so the state only reaches the Border
@@ -100,16 +93,13 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 						});
 					});
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"Pressed"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"Pressed"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = @"Pressed";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Pressed");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							// Pressed uses the darker "#3C3C3C" against the hover "#4B4B4B"; both
@@ -121,7 +111,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 					});
 				}))
 			}
-		}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
+		}.XName(@"CommonStates"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
 		{
 			__nameScope.RegisterName(@"CommonStates", __p1);
 			__that.CommonStates = __p1;
@@ -238,7 +228,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 			/// Builds one instance of the list container template: a Border with no border, padding
 			/// or minimum height that holds a ScrollViewer wrapping the ItemsPresenter.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -278,7 +268,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 {
 	// Background comes from the templated control, so the list colour is set per control while the
 	// corner radius of 4 stays fixed by the template.
-	__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+	__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 	{
 		Path = "Background",
 		RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -464,7 +454,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 			/// Builds one instance of the menu item template: a Border named Root over a two-column
 			/// Grid, with the icon slot in an Auto column and the label in a Star column.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -530,43 +520,30 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 	{
 		global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 		{
-			Name = @"CheckPlaceholderStates",
 			States =
 			{
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"CheckAndIconPlaceholder"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"CheckAndIconPlaceholder"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"CheckAndIconPlaceholder", __p1);
 					__that.CheckAndIconPlaceholder = __p1;
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"CheckPlaceholder"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"CheckPlaceholder"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"CheckPlaceholder", __p1);
 					__that.CheckPlaceholder = __p1;
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"IconPlaceholder"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"IconPlaceholder"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"IconPlaceholder", __p1);
 					__that.IconPlaceholder = __p1;
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"NoPlaceholder"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"NoPlaceholder"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"NoPlaceholder", __p1);
 					__that.NoPlaceholder = __p1;
 				}))
 			}
-		}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
+		}.XName(@"CheckPlaceholderStates"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
 		{
 			// The group is registered and stored as "CheckPlaceholderStatess" while its Name is
 			// "CheckPlaceholderStates", so a lookup of this group in the name scope by its Name
@@ -576,27 +553,20 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 		})),
 		global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 		{
-			Name = @"CommonStates",
 			States =
 			{
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"Normal"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"Normal"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"Normal", __p1);
 					__that.Normal = __p1;
 				})),
-				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-				{
-					Name = @"Disabled"
-				}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
+				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.VisualState().XName(@"Disabled"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler8((global::Microsoft.UI.Xaml.VisualState __p1) =>
 				{
 					__nameScope.RegisterName(@"Disabled", __p1);
 					__that.Disabled = __p1;
 				}))
 			}
-		}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
+		}.XName(@"CommonStates"), new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler9((global::Microsoft.UI.Xaml.VisualStateGroup __p1) =>
 		{
 			__nameScope.RegisterName(@"CommonStates", __p1);
 			__that.CommonStates = __p1;

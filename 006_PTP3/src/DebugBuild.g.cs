@@ -9,9 +9,7 @@ using PTP3.Presentation;
 using PTP3.Presentation.Common;
 using PTP3.Services;
 using Uno.Extensions;
-using Uno.Extensions.Configuration;
 using Uno.Extensions.Hosting;
-using Uno.Extensions.Localization;
 using Uno.Extensions.Logging;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Reactive.Config;
@@ -36,7 +34,7 @@ namespace PTP3
 }
 namespace PTP3
 {
-    internal class Program
+    internal partial class Program
     {
         public Program()
         {

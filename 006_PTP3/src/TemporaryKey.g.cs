@@ -24,7 +24,7 @@ namespace PTP3
 				/// <param name="__ResourceOwner_1">Owner for TemplateBinding on newly created instance, should be of the same type as templated property</param>
 				/// <param name="__settings">Optimization settings</param>
 				/// <returns>Instance of the templated Style Setter.</returns>
-				public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					this.__ResourceOwner_1 = __ResourceOwner_1;
 					// Building template instance for "App.xaml"
@@ -49,16 +49,12 @@ namespace PTP3
 				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
 			new global::Microsoft.UI.Xaml.VisualStateGroup
 			{
-				Name = @"CommonStates",
 				States = 
 				{
 					
 				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
 
-			new global::Microsoft.UI.Xaml.VisualState()
-			{
-				Name = @"Normal",
-			}
+			new global::Microsoft.UI.Xaml.VisualState().XName(@"Normal")
 			,(global::Microsoft.UI.Xaml.VisualState __p1) => {
 			__nameScope.RegisterName(@"Normal",__p1);
 			Normal = __p1;
@@ -67,10 +63,7 @@ namespace PTP3
 					
 				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
 
-			new global::Microsoft.UI.Xaml.VisualState()
-			{
-				Name = @"PointerOver",
-			}
+			new global::Microsoft.UI.Xaml.VisualState().XName(@"PointerOver")
 			,(global::Microsoft.UI.Xaml.VisualState __p1) => {
 			__nameScope.RegisterName(@"PointerOver",__p1);
 			PointerOver = __p1;
@@ -78,7 +71,7 @@ namespace PTP3
 			{
 				var @__instance = __p1;
 
-				@__instance.Name = "PointerOver";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(@__instance, "PointerOver");
 				@__instance
 					.Setters
 					.Add(new global::Microsoft.UI.Xaml.Setter
@@ -95,10 +88,7 @@ namespace PTP3
 					
 				global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(
 
-			new global::Microsoft.UI.Xaml.VisualState()
-			{
-				Name = @"Pressed",
-			}
+			new global::Microsoft.UI.Xaml.VisualState().XName(@"Pressed")
 			,(global::Microsoft.UI.Xaml.VisualState __p1) => {
 			__nameScope.RegisterName(@"Pressed",__p1);
 			Pressed = __p1;
@@ -106,7 +96,7 @@ namespace PTP3
 			{
 				var @__instance = __p1;
 
-				@__instance.Name = "Pressed";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(@__instance, "Pressed");
 				@__instance
 					.Setters
 					.Add(new global::Microsoft.UI.Xaml.Setter
@@ -121,7 +111,7 @@ namespace PTP3
 			}
 			),
 				},
-			}
+			}.XName(@"CommonStates")
 			,(global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
 			__nameScope.RegisterName(@"CommonStates",__p1);
 			CommonStates = __p1;
@@ -220,7 +210,7 @@ namespace PTP3
 				/// <param name="__ResourceOwner_1">Owner for TemplateBinding on newly created instance, should be of the same type as templated property</param>
 				/// <param name="__settings">Optimization settings</param>
 				/// <returns>Instance of the templated Style Setter.</returns>
-				public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					this.__ResourceOwner_1 = __ResourceOwner_1;
 					// Building template instance for "App.xaml"

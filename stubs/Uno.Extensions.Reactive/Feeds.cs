@@ -2,6 +2,7 @@
 // IListFeed, State<T>.Value/Empty, Feed.Combine and the Select, AsListFeed, Value, UpdateAsync and
 // ForEachAsync operators, written from the program's calls.
 using System.Collections.Immutable;
+using System.Reflection;
 using Uno.Extensions.Reactive.Core;
 
 namespace Uno.Extensions.Reactive;
@@ -70,15 +71,15 @@ public static class Feed
     }
 
     /// <summary>
-    /// Runs the action for each new value until the feed's owner is disposed or the result is
-    /// disposed. The action starts as the value is published, so what it updates in turn is
+    /// Runs the action for each new value until the feed's owner or the action's owner (the model
+    /// whose handler it is) is disposed, or the result is disposed. The action starts as the value is published, so what it updates in turn is
     /// updated before the publisher goes on; a value published while the action still runs
     /// waits for it, and of several such values only the latest is run.
     /// </summary>
     public static IDisposable ForEachAsync<T>(this IFeed<T> feed, AsyncAction<T> action)
     {
         var source = Source<T>.Of(feed);
-        var stop = CancellationTokenSource.CreateLinkedTokenSource(source.Context.Token);
+        var stop = CancellationTokenSource.CreateLinkedTokenSource(source.Context.Token, OwnerOf(action).Token);
         var (running, waiting, next) = (false, false, default(T)!);
         var subscription = source.Subscribe(value =>
         {
@@ -120,6 +121,17 @@ public static class Feed
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// The context of the object a handler belongs to: the delegate's target, or the object whose
+    /// lambda captured locals as well (its closure holds it as "&lt;&gt;4__this").
+    /// </summary>
+    private static SourceContext OwnerOf(Delegate action)
+    {
+        var target = action.Target;
+        var owner = target?.GetType().GetField("<>4__this", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(target) ?? target;
+        return SourceContext.GetOrCreate(owner ?? action.Method);
     }
 }
 

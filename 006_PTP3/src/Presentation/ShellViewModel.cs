@@ -1,20 +1,16 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using App;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using PTP3.Presentation.Common;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Navigation.Toolkit;
-using Uno.Extensions.Navigation.Toolkit.UI;
 using Uno.Extensions.Navigation.UI;
 using Uno.Extensions.Reactive;
 using Uno.Extensions.Reactive.Bindings;
 using Uno.Extensions.Reactive.Commands;
 using Uno.Extensions.Reactive.UI;
-using Uno.Extensions.Reactive.Utils;
-using Uno.Extensions.Reflection;
 
 
 
@@ -46,7 +42,7 @@ public class ShellViewModel : LocaleViewModel
         var reactive_sourceContext = global::Uno.Extensions.Reactive.Core.SourceContext.GetOrCreate(model);
         if(this.ActiveRoute is null)
         {
-            this.ActiveRoute = new global::PTP3.Presentation.BindableRouteViewModel(Property<global::App.Route>("ActiveRoute", model.ActiveRoute ?? throw new global::System.NullReferenceException("The feed field 'ActiveRoute' is null. Public feeds fields must be initialized in the constructor.")));
+            this.ActiveRoute = new global::PTP3.BindableRouteViewModel(Property<global::PTP3.App.Route>("ActiveRoute", model.ActiveRoute ?? throw new global::System.NullReferenceException("The feed field 'ActiveRoute' is null. Public feeds fields must be initialized in the constructor.")));
         }
         if(this._buildStatus is null)
         {
@@ -82,7 +78,7 @@ public class ShellViewModel : LocaleViewModel
             }
             if(this.ActiveRoute is null)
             {
-                this.ActiveRoute = new global::PTP3.Presentation.BindableRouteViewModel(Property<global::App.Route>("ActiveRoute", (global::Uno.Extensions.Reactive.IFeed<global::App.Route>)(model.ActiveRoute) ?? throw new global::System.NullReferenceException("The feed field 'ActiveRoute' is null. Public feeds fields must be initialized in the constructor.")));
+                this.ActiveRoute = new global::PTP3.BindableRouteViewModel(Property<global::PTP3.App.Route>("ActiveRoute", (global::Uno.Extensions.Reactive.IFeed<global::PTP3.App.Route>)(model.ActiveRoute) ?? throw new global::System.NullReferenceException("The feed field 'ActiveRoute' is null. Public feeds fields must be initialized in the constructor.")));
             }
         }
         catch(global::System.Exception)
@@ -161,7 +157,7 @@ public class ShellViewModel : LocaleViewModel
 
     public new global::PTP3.Presentation.ShellModel Model => (global::PTP3.Presentation.ShellModel)__reactiveModel;
 
-    public global::PTP3.Presentation.BindableRouteViewModel? ActiveRoute { [global::System.Diagnostics.CodeAnalysis.DynamicDependency(global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties, typeof(global::PTP3.Presentation.BindableRouteViewModel))] get; private set; }
+    public global::PTP3.BindableRouteViewModel? ActiveRoute { [global::System.Diagnostics.CodeAnalysis.DynamicDependency(global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties, typeof(global::PTP3.BindableRouteViewModel))] get; private set; }
     public global::PTP3.Models.BuildStatus BuildStatus
     {
         get => _buildStatus.GetValue();
