@@ -62,7 +62,7 @@ namespace PTP3
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.ExitDisplayModeOnAccessKeyInvokedProperty, Value = false });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, Value = true });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -74,7 +74,7 @@ namespace PTP3
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0, -8, 0, 0) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ4_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -89,7 +89,7 @@ namespace PTP3
             styleInst.Setters.Add(__Setter_0);
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, Value = (object)12d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ5_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -104,7 +104,7 @@ namespace PTP3
             styleInst.Setters.Add(__Setter_0);
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, Value = (object)12d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ6_StyΞ3_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -125,7 +125,7 @@ namespace PTP3
         {
             var styleInst = new Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator) };
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ8_StyΞ0_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -140,7 +140,7 @@ namespace PTP3
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(5, 1, 5, 1) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ9_StyΞ6_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -155,7 +155,7 @@ namespace PTP3
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, Value = (object)0d });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, Value = new global::Microsoft.UI.Xaml.CornerRadius(4) });
             styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-            global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem)
+            global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ10_StyΞ6_Set_ValΞ0_ConTem)
  });
             return styleInst;
         });
@@ -166,7 +166,7 @@ namespace PTP3
                 styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 12d });
                 styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Value = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent) });
                 styleInst.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
-                global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem)
+                global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem)
      });
                 return styleInst;
             });

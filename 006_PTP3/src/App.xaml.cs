@@ -17,6 +17,8 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.Storage;
 using PTP3.Presentation;
+using PTP3.Presentation.Common;
+using PTP3.Services;
 using Uno.Extensions;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Navigation.Toolkit;
@@ -55,6 +57,11 @@ public partial class App : Application
 				})
 				.ConfigureServices((context, services) => services
 					.AddSingleton(CurrentWindow!)
+					.AddSingleton<ProjectModel>()
+					.AddSingleton<ThumbnailService>()
+					.AddSingleton<KrpanoService>()
+					.AddSingleton<SkiaFallbackHandler>()
+					.AddSingleton<PreviewService>()
 				)
 				// Route & Route maps
 				.UseNavigation(RegisterRoutes)

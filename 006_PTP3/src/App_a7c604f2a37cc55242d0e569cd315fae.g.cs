@@ -14,10 +14,10 @@ namespace PTP3
 		private IApp_Bindings Bindings;
 
 		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateSliderThumbTemplate()
-			=> global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ1_Thu_TemΞ0_ConTem().Build(__owner, __settings));
+			=> global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ1_Thu_TemΞ0_ConTem().Build(__owner, __settings));
 
 		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateSliderIncreaseTemplate()
-			=> global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ2_RepBut_TemΞ0_ConTem().Build(__owner, __settings));
+			=> global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ2_RepBut_TemΞ0_ConTem().Build(__owner, __settings));
 
 		private partial class __App_a7c604f2a37cc55242d0e569cd315fae
 		{
@@ -64,7 +64,7 @@ namespace PTP3
 								Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent),
 								Padding = new global::Microsoft.UI.Xaml.Thickness(8, 1, 8, 0),
 								IsTabStop = false,
-								Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__owner, __s) => new __App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTemΞ0_GriΞ1_But_TemΞ0_ConTem().Build(__owner, __s)),
+								Template = global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(__ResourceOwner_1, (__owner, __s) => new __App_ResΞ0_ResDicΞ3_StyΞ5_Set_ValΞ0_ConTemΞ0_GriΞ1_But_TemΞ0_ConTem().Build(__owner, __s)),
 							}, (global::Microsoft.UI.Xaml.Controls.Button __p1) =>
 							{
 								__nameScope.RegisterName(@"ContentButton", __p1);
@@ -269,6 +269,38 @@ namespace PTP3
 		public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.Controls.ScrollViewer instance);
 		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 
+		[global::System.ThreadStatic]
+		private static global::Uno.UI.TemplateMaterializationSettings __settings;
+
+		/// <summary>
+		/// A control template whose builder's elements get the templated parent as they are applied
+		/// (what their TemplatedParent bindings read).
+		/// </summary>
+		public static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateControlTemplate(object owner, global::Uno.UI.FrameworkTemplateBuilder builder)
+			=> global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(owner, (__owner, settings) =>
+			{
+				var outer = __settings;
+				__settings = settings;
+				try
+				{
+					return builder(__owner, settings);
+				}
+				finally
+				{
+					__settings = outer;
+				}
+			});
+
+		private static T Apply<T>(T instance, global::System.Action<T> handler) where T : global::Microsoft.UI.Xaml.DependencyObject
+		{
+			if (__settings is not null)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __settings);
+			}
+			handler(instance);
+			return instance;
+		}
+
 		/// <summary>Sets the x:Name of a visual state or group (its Name, read-only in Uno 7).</summary>
 		public static T XName<T>(this T instance, string name) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
@@ -276,14 +308,14 @@ namespace PTP3
 			return instance;
 		}
 
-		public static global::Microsoft.UI.Xaml.Controls.Border App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.Button App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler6 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.Grid App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.VisualState App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler8 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.VisualStateGroup App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler9 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.TextBlock App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler10 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler11 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.ScrollViewer App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ScrollViewer instance, XamlApplyHandler12 handler) { handler(instance); return instance; }
-		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler14 handler) { handler(instance); return instance; }
+		public static global::Microsoft.UI.Xaml.Controls.Border App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.Button App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler6 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.Grid App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.VisualState App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler8 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.VisualStateGroup App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler9 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.TextBlock App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler10 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler11 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.ScrollViewer App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ScrollViewer instance, XamlApplyHandler12 handler) => Apply(instance, handler.Invoke);
+		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler14 handler) => Apply(instance, handler.Invoke);
 	}
 }

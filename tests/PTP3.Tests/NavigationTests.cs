@@ -1,0 +1,57 @@
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using PTP3.Presentation;
+using PTP3.Presentation.Common;
+using PTP3.Services;
+using Uno.Extensions;
+using Uno.Extensions.Navigation;
+using Uno.Extensions.Reactive;
+
+namespace PTP3.Tests;
+
+/// <summary>The Shell's sidebar navigation through the program's own route map and navigator.</summary>
+public sealed class NavigationTests
+{
+    [Fact]
+    public async Task NavigatingSetsTheActiveRouteAndShowsTheRoutesViewModelReplacingTheLastOne()
+    {
+        var routes = typeof(App).GetMethod("RegisterRoutes", BindingFlags.NonPublic | BindingFlags.Static)!
+            .CreateDelegate<Action<IViewRegistry, IRouteRegistry>>();
+        using var host = Host.CreateDefaultBuilder()
+            .UseConfiguration()
+            .UseNavigation(routes)
+            .ConfigureServices(services => services
+                .AddSingleton<ProjectModel>()
+                .AddSingleton<ThumbnailService>()
+                .AddSingleton<KrpanoService>()
+                .AddSingleton<SkiaFallbackHandler>())
+            .Build();
+        var navigator = (Navigator)host.Services.GetRequiredService<INavigator>();
+        var shell = ActivatorUtilities.CreateInstance<ShellModel>(host.Services);
+        var project = host.Services.GetRequiredService<ProjectModel>();
+
+        await shell.NavigateToBuild();
+        var firstBuild = Assert.IsType<BuildViewModel>(navigator.ViewModel);
+        Assert.Equal(App.Route.Build, await shell.ActiveRoute.Value());
+
+        await shell.NavigateToMain();
+        Assert.IsType<MainViewModel>(navigator.ViewModel);
+        Assert.Equal(App.Route.Main, await shell.ActiveRoute.Value());
+
+        await shell.NavigateToBuild();
+        var secondBuild = Assert.IsType<BuildViewModel>(navigator.ViewModel);
+        await project.OutputPath.UpdateAsync(_ => "/tmp/out");
+
+        // The replaced Build page's model stopped following the project: only the shown one does.
+        Assert.Equal("/tmp/out", await secondBuild.Model.OutputPath.Value());
+        Assert.Equal(string.Empty, await firstBuild.Model.OutputPath.Value());
+    }
+
+    [Theory]
+    [InlineData("Build", "Build")]
+    [InlineData("Settings", "Main")]
+    [InlineData(null, "Main")]
+    public void DefaultViewNamesTheRouteOrFallsBackToMain(string? value, string route)
+        => Assert.Equal(route, App.Route.From(value!).Value);
+}
