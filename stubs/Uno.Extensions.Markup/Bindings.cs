@@ -22,6 +22,12 @@ public sealed class BindingBuilder<TSource>
 		_binding.Source = source;
 		return this;
 	}
+
+	public BindingBuilder<TSource> TwoWay()
+	{
+		_binding.Mode = BindingMode.TwoWay;
+		return this;
+	}
 }
 
 public static class BindingPath

@@ -32,6 +32,9 @@ public static class GridMarkup
 	public static T Padding<T>(this T element, double horizontal, double vertical) where T : Grid
 		=> element.With(e => e.Padding = new Thickness(horizontal, vertical, horizontal, vertical));
 
+	public static T ColumnSpacing<T>(this T element, double spacing) where T : Grid
+		=> element.With(e => e.ColumnSpacing = spacing);
+
 	/// <summary>"Auto,*,2*,40": Auto, star (with its weight) or pixels, separated by commas.</summary>
 	private static GridLength[] GridLengths(string lengths)
 		=> lengths.Split(',', StringSplitOptions.TrimEntries).Select(length =>
@@ -44,6 +47,12 @@ public static class StackPanelMarkup
 {
 	public static T Orientation<T>(this T element, Orientation orientation) where T : StackPanel
 		=> element.With(e => e.Orientation = orientation);
+
+	public static T Spacing<T>(this T element, double spacing) where T : StackPanel
+		=> element.With(e => e.Spacing = spacing);
+
+	public static T Padding<T>(this T element, double left, double top, double right, double bottom) where T : StackPanel
+		=> element.With(e => e.Padding = new Thickness(left, top, right, bottom));
 }
 
 public static class RelativePanelMarkup
@@ -98,6 +107,30 @@ public static class ControlMarkup
 
 	public static T VerticalContentAlignment<T>(this T element, VerticalAlignment alignment) where T : Control
 		=> element.With(e => e.VerticalContentAlignment = alignment);
+
+	public static T IsEnabled<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : Control
+		=> element.Set(Control.IsEnabledProperty, configureProperty);
+}
+
+public static class ButtonBaseMarkup
+{
+	public static T Command<T>(this T element, Action<IDependencyPropertyBuilder<global::System.Windows.Input.ICommand>> configureProperty) where T : Primitives.ButtonBase
+		=> element.Set(Primitives.ButtonBase.CommandProperty, configureProperty);
+}
+
+public static class SelectorMarkup
+{
+	public static T SelectedItem<T>(this T element, Action<IDependencyPropertyBuilder<object>> configureProperty) where T : Primitives.Selector
+		=> element.Set(Primitives.Selector.SelectedItemProperty, configureProperty);
+}
+
+public static class TextBoxMarkup
+{
+	public static T Text<T>(this T element, Action<IDependencyPropertyBuilder<string>> configureProperty) where T : TextBox
+		=> element.Set(TextBox.TextProperty, configureProperty);
+
+	public static T PlaceholderText<T>(this T element, Action<IDependencyPropertyBuilder<string>> configureProperty) where T : TextBox
+		=> element.Set(TextBox.PlaceholderTextProperty, configureProperty);
 }
 
 public static class ContentControlMarkup
@@ -137,6 +170,9 @@ public static class TextBlockMarkup
 
 	public static T TextAlignment<T>(this T element, TextAlignment textAlignment) where T : TextBlock
 		=> element.With(e => e.TextAlignment = textAlignment);
+
+	public static T TextWrapping<T>(this T element, TextWrapping textWrapping) where T : TextBlock
+		=> element.With(e => e.TextWrapping = textWrapping);
 }
 
 public static class MenuBarMarkup

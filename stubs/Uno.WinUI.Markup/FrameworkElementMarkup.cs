@@ -25,6 +25,9 @@ public static class FrameworkElementMarkup
 	public static T VerticalAlignment<T>(this T element, VerticalAlignment alignment) where T : FrameworkElement
 		=> element.With(e => e.VerticalAlignment = alignment);
 
+	public static T Visibility<T>(this T element, Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<Visibility>> configureProperty) where T : FrameworkElement
+		=> element.Set(UIElement.VisibilityProperty, configureProperty);
+
 	/// <summary>Places the element in a Grid's cell; the values not given stay as they are.</summary>
 	public static T Grid<T>(this T element, int? row = null, int? column = null, int? rowSpan = null, int? columnSpan = null) where T : FrameworkElement
 	{

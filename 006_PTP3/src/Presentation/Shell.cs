@@ -471,7 +471,15 @@ public sealed partial class Shell : UserControl, IContentControlProvider
                         .FontSize(12)
                 );
 
-            var button = new ButtonBase { Content = content };
+            var button = new Button
+            {
+                Content = content,
+                Padding = new Thickness(0),
+                BorderThickness = new Thickness(0),
+                CornerRadius = new CornerRadius(0),
+                HorizontalAlignment = HorizontalAlignment.Stretch,
+                HorizontalContentAlignment = HorizontalAlignment.Stretch,
+            };
 
             model.ActiveRoute.Value().AsTask().ContinueWith(t =>
             {
