@@ -642,6 +642,6 @@ namespace PTP3
 	internal static class MetadataBuilder_635 { internal static global::Uno.UI.DataBinding.IBindableType Build() => BindableMetadataBuilder.Describe(typeof(global::PTP3.Presentation.BuildPage)); }
 	internal static class MetadataBuilder_636 { internal static global::Uno.UI.DataBinding.IBindableType Build() => BindableMetadataBuilder.Describe(typeof(global::PTP3.Presentation.MainPage)); }
 	internal static class MetadataBuilder_637 { internal static global::Uno.UI.DataBinding.IBindableType Build() => BindableMetadataBuilder.Describe(typeof(global::PTP3.Presentation.Shell)); }
-	internal static class MetadataBuilder_638 { internal static global::Uno.UI.DataBinding.IBindableType Build() => null; }
-	internal static class MetadataBuilder_639 { internal static global::Uno.UI.DataBinding.IBindableType Build() => null; }
+	internal static class MetadataBuilder_638 { internal static global::Uno.UI.DataBinding.IBindableType Build() => BindableMetadataBuilder.Describe(typeof(global::PTP3.Presentation.Common.DarkTextBox)); }
+	internal static class MetadataBuilder_639 { internal static global::Uno.UI.DataBinding.IBindableType Build() => BindableMetadataBuilder.Describe(typeof(global::PTP3.Presentation.Common.IconButton)); }
 }
