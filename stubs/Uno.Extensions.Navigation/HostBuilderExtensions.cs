@@ -23,7 +23,8 @@ public static class NavigationHostBuilderExtensions
 
 	/// <summary>
 	/// Builds the host, puts a new <typeparamref name="TShell"/> in the window and activates it,
-	/// creates the root route's view model, and shows the default route in the shell's content control.
+	/// creates the root route's view model, and shows the default route in the shell's content control
+	/// (ending its splash screen).
 	/// </summary>
 	public static async Task<IHost> NavigateAsync<TShell>(this IApplicationBuilder builder)
 		where TShell : Microsoft.UI.Xaml.UIElement, new()
@@ -40,6 +41,18 @@ public static class NavigationHostBuilderExtensions
 			element.DataContext = navigator.CreateViewModel(root?.View);
 		}
 		await navigator.ShowDefaultAsync();
+		if (navigator.Region is Uno.Toolkit.UI.LoadingView splash)
+		{
+			// The splash screen shows its content once its source is no longer executing.
+			splash.Source = new Loaded();
+		}
 		return host;
+	}
+
+	private sealed class Loaded : Uno.Toolkit.ILoadable
+	{
+		public bool IsExecuting => false;
+
+		public event EventHandler? IsExecutingChanged { add { } remove { } }
 	}
 }
