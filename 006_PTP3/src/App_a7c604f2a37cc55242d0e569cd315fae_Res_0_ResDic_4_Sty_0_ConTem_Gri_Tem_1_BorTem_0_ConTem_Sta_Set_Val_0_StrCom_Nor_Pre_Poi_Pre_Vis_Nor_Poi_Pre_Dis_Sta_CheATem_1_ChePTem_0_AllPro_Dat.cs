@@ -493,6 +493,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 			{
 				__nameScope.RegisterName(@"IconPresenter", __p1);
 				__that.IconPresenter = __p1;
+				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, TemplatedParent("Icon"));
 			})),
 			global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.App_a7c604f2a37cc55242d0e569cd315fae_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock()
 			{
@@ -503,6 +504,8 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 			{
 				__nameScope.RegisterName(@"Label", __p1);
 				__that.Label = __p1;
+				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, TemplatedParent("Text"));
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 			}))
 		}
 	}, new global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.XamlApplyHandler7((global::Microsoft.UI.Xaml.Controls.Grid __p1) =>
@@ -514,6 +517,7 @@ public partial class App : global::Microsoft.UI.Xaml.Application
 {
 	__nameScope.RegisterName(@"Root", __p1);
 	__that.Root = __p1;
+	__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.PaddingProperty, TemplatedParent("Padding"));
 	// These groups and states carry no setters, so going to any of them changes nothing visible;
 	// they exist so state changes requested by name find a matching state.
 	global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
