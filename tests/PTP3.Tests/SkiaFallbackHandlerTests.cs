@@ -23,6 +23,19 @@ public class SkiaFallbackHandlerTests : IDisposable
         Assert.Equal((SKColors.Red, SKColors.Blue), (bitmap.GetPixel(0, 0), bitmap.GetPixel(39, 19)));
     }
 
+    [Fact]
+    public void DecodesSixteenBitImagesAsEightBitRgba()
+    {
+        string path = Path.Combine(_temp.Path, "deep.png");
+        using (var image = new ImageMagick.MagickImage(ImageMagick.MagickColors.Red, 40, 20) { Depth = 16 })
+        {
+            image.Write(path);
+        }
+
+        using SKBitmap bitmap = _handler.Decode(path);
+        Assert.Equal(SKColors.Red, bitmap.GetPixel(39, 19));
+    }
+
     [Theory]
     [InlineData("pano.bmp", 1)]
     [InlineData("pano.webp", 1)]

@@ -107,9 +107,11 @@ public class SkiaFallbackHandler
         using var img = new ImageMagick.MagickImage(filePath);
         // Applies EXIF orientation, so the width and height below are those of the rotated image.
         img.AutoOrient();
-        // Forces an alpha channel so the RGBA export has exactly 4 bytes per pixel, matching
+        // Forces an alpha channel and 8 bits per channel (a 16-bit or 1-bit image exports at its
+        // own depth otherwise) so the RGBA export has exactly 4 bytes per pixel, matching
         // Rgba8888: 100×50 gives 20,000 bytes.
         img.Alpha(ImageMagick.AlphaOption.Set);
+        img.Depth = 8;
 
         int w = (int)img.Width;
         int h = (int)img.Height;
