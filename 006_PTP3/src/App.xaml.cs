@@ -74,14 +74,7 @@ public partial class App : Application
 		MainWindow.UseStudio();
 #endif
 
-		MainWindow.Closed += async (sender, e) =>
-		{
-			if (ConfirmCloseAsync != null)
-			{
-				e.Handled = true;
-				await this.RunCloseConfirmationAsync();
-			}
-		};
+		MainWindow.AppWindow.Closing += OnAppWindowClosing;
 
 		MainWindow.ExtendsContentIntoTitleBar = true;
 		string title = "PTP3";
@@ -100,6 +93,8 @@ public partial class App : Application
 	{
 		if (await ConfirmCloseAsync!())
 		{
+			// Already confirmed: do not ask again when the window closes.
+			ConfirmCloseAsync = null;
 			if (CurrentWindow != MainWindow)
 			{
 				CurrentWindow?.Close();

@@ -6,8 +6,9 @@ namespace PTP3;
 
 /// <summary>
 /// Describes a type for data binding, as BindableMetadataProvider's builders hand it on: its
-/// dependency properties, its other public instance properties by reflection, and an activator
-/// when it has a public parameterless constructor.
+/// dependency properties (attached ones too, which visual state setters target), its other public
+/// instance properties by reflection, and an activator when it has a public parameterless
+/// constructor.
 /// </summary>
 internal static class BindableMetadataBuilder
 {
@@ -36,6 +37,10 @@ internal static class BindableMetadataBuilder
 					property.GetMethod is { IsPublic: true } ? (instance, _) => property.GetValue(instance) : null,
 					property.SetMethod is { IsPublic: true } ? (instance, value, _) => property.SetValue(instance, value) : null);
 			}
+		}
+		foreach (var attached in dependencyProperties.Where(d => properties.All(p => p.Name != d.Key)))
+		{
+			bindable.AddProperty(attached.Value);
 		}
 		if (!type.IsAbstract && type.GetConstructor(Type.EmptyTypes) is { } constructor)
 		{
