@@ -48,6 +48,26 @@ public sealed class NavigationTests
         Assert.Equal(string.Empty, await firstBuild.Model.OutputPath.Value());
     }
 
+    [Fact]
+    public async Task TheActiveRouteStartsAtTheDefaultView()
+    {
+        Environment.SetEnvironmentVariable("DEFAULT_VIEW", "Build");
+        try
+        {
+            var services = new ServiceCollection()
+                .AddSingleton<ThumbnailService>()
+                .AddSingleton<KrpanoService>()
+                .AddSingleton<SkiaFallbackHandler>()
+                .BuildServiceProvider();
+            var shell = new ShellModel(services, null!, new ProjectModel(services));
+            Assert.Equal(App.Route.Build, await shell.ActiveRoute.Value());
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("DEFAULT_VIEW", null);
+        }
+    }
+
     [Theory]
     [InlineData("Build", "Build")]
     [InlineData("Settings", "Main")]

@@ -23,7 +23,7 @@ public partial record ShellModel : LocaleModel
     public ShellModel(IServiceProvider services, INavigator navigator, ProjectModel projectModel) : base(services)
     {
         _navigator = navigator;
-        _activeRoute = State<App.Route>.Value(this, () => App.Route.Main);
+        _activeRoute = State<App.Route>.Value(this, () => App.Route.From(Environment.GetEnvironmentVariable("DEFAULT_VIEW")));
         _buildStatus = projectModel.BuildStatus;
         Instance = this;
     }
