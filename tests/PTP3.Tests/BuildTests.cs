@@ -18,12 +18,13 @@ public sealed class BuildTests : IDisposable
     public void Dispose() => _temp.Dispose();
 
     [Fact]
-    public async Task BuildsThePanoramasIntoTheOutputFolderThenOnlyNewOnes()
+    public async Task BuildsThePanoramasIntoTheDefaultOutputFolderThenOnlyNewOnes()
     {
         await using var services = Services(() => new KrpanoService(new SkiaFallbackHandler()));
         var model = services.GetRequiredService<ProjectModel>();
         string file = Path.Combine(_temp.Path, "trip.ptp");
         await model.SaveProjectAs(file);
+        await model.ClearOutputPath();
         await model.AddPanoramas([_temp.Image("a.jpg", 600, 300), _temp.Image("b.jpg", 600, 300)]);
 
         await model.Build();
@@ -34,6 +35,8 @@ public sealed class BuildTests : IDisposable
         Assert.Equal(["a.tiles", "b.tiles"], (await Project.Load(file)).Panoramas.Select(p => p.TileFolder));
         Assert.Equal(BuildStatus.Finished, await model.BuildStatus.Value());
         Assert.True(model.HasBuiltSuccessfully);
+        Assert.Equal(output, (await Project.Load(file)).OutputPath);
+        Assert.Equal(output, await model.OutputPath.Value());
 
         await model.AddPanoramas([_temp.Image("c.jpg", 600, 300)]);
         await model.Build();

@@ -301,27 +301,35 @@ public partial record ProjectModel : LocaleModel
     /// <summary>
     /// Builds the tour: every panorama not yet tiled goes through makepano into the project's
     /// output folder, and each records the tile folder it got in the saved project. BuildStatus
-    /// is Building meanwhile, then Finished, or Error when anything fails.
+    /// is Building meanwhile, then Finished, or Error when anything fails. With no output folder
+    /// chosen, the tour goes to "output" beside the project file, which the project then keeps.
     /// </summary>
     public async ValueTask Build(CancellationToken ct = default)
     {
         var project = await Project.Value(ct) ?? throw new NoProjectLoadedException();
+        var outputPath = string.IsNullOrEmpty(project.OutputPath)
+            ? Path.Combine(Path.GetDirectoryName(project.ProjectFilePath)!, "output")
+            : project.OutputPath;
         await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Building, ct);
         try
         {
             _krpanoService.ValidateBinaries();
-            var tileFolders = await _krpanoService.MakePanoramaParallelPerFile(project.OutputPath, project.Panoramas, ct);
+            var tileFolders = await _krpanoService.MakePanoramaParallelPerFile(outputPath, project.Panoramas, ct);
 
             // Panoramas are matched by position: those added while building come after the built ones.
             var current = (await Project.Value(ct))!;
             var updated = current with
             {
+                OutputPath = outputPath,
                 Panoramas = current.Panoramas
                     .Select((p, i) => i < tileFolders.Count && tileFolders[i] is { } folder ? p with { TileFolder = folder } : p)
                     .ToImmutableList(),
             };
             await updated.Save(ct);
             await Project.UpdateAsync(_ => updated, ct);
+            // The project holds the folder before OutputPath changes, so the Build page's handler
+            // finds nothing to save.
+            await OutputPath.UpdateAsync(_ => outputPath, ct);
             HasBuiltSuccessfully = true;
             await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Finished, ct);
         }
