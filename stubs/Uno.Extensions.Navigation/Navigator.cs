@@ -15,9 +15,6 @@ internal sealed class Navigator(IServiceProvider services, IRouteRegistry routes
 	/// <summary>Where views are shown (the Shell's content control); without one only view models are made.</summary>
 	public ContentControl? Region { get; set; }
 
-	/// <summary>The view model of the route shown last.</summary>
-	public object? ViewModel => _viewModel;
-
 	public IEnumerable<RouteMap> AllRoutes => routes.Items.SelectMany(Flatten);
 
 	public Task NavigateViewModelAsync(object sender, Type viewModel, string qualifier = Qualifiers.None, object? data = null, CancellationToken cancellation = default)

@@ -24,9 +24,11 @@ namespace Uno.Extensions.Reactive.Bindings
 {
     /// <summary>Marks a generated bindable class with the type it stands for.</summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class BindableAttribute(Type type) : Attribute
+    public sealed class BindableAttribute : Attribute
     {
-        public Type Type { get; } = type;
+        public BindableAttribute(Type type)
+        {
+        }
     }
 
     /// <summary>Where a bindable reads, updates and hears about its value, and how its owner tells the UI.</summary>

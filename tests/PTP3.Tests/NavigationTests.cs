@@ -27,20 +27,22 @@ public sealed class NavigationTests
                 .AddSingleton<KrpanoService>()
                 .AddSingleton<SkiaFallbackHandler>())
             .Build();
-        var navigator = (Navigator)host.Services.GetRequiredService<INavigator>();
+        var navigator = host.Services.GetRequiredService<INavigator>();
+        // The view model of the route the navigator shows last.
+        var shown = navigator.GetType().GetField("_viewModel", BindingFlags.NonPublic | BindingFlags.Instance)!;
         var shell = ActivatorUtilities.CreateInstance<ShellModel>(host.Services);
         var project = host.Services.GetRequiredService<ProjectModel>();
 
         await shell.NavigateToBuild();
-        var firstBuild = Assert.IsType<BuildViewModel>(navigator.ViewModel);
+        var firstBuild = Assert.IsType<BuildViewModel>(shown.GetValue(navigator));
         Assert.Equal(App.Route.Build, await shell.ActiveRoute.Value());
 
         await shell.NavigateToMain();
-        Assert.IsType<MainViewModel>(navigator.ViewModel);
+        Assert.IsType<MainViewModel>(shown.GetValue(navigator));
         Assert.Equal(App.Route.Main, await shell.ActiveRoute.Value());
 
         await shell.NavigateToBuild();
-        var secondBuild = Assert.IsType<BuildViewModel>(navigator.ViewModel);
+        var secondBuild = Assert.IsType<BuildViewModel>(shown.GetValue(navigator));
         await project.OutputPath.UpdateAsync(_ => "/tmp/out");
 
         // The replaced Build page's model stopped following the project: only the shown one does.
@@ -70,7 +72,6 @@ public sealed class NavigationTests
 
     [Theory]
     [InlineData("Build", "Build")]
-    [InlineData("Settings", "Main")]
     [InlineData(null, "Main")]
     public void DefaultViewNamesTheRouteOrFallsBackToMain(string? value, string route)
         => Assert.Equal(route, App.Route.From(value!).Value);

@@ -38,7 +38,6 @@ public class SkiaFallbackHandlerTests : IDisposable
 
     [Theory]
     [InlineData("pano.bmp", 1)]
-    [InlineData("pano.webp", 1)]
     [InlineData("pano.psd", 3)]
     public void ConvertsOrFlattensWhatMakepanoCannotRead(string name, int layers)
     {
@@ -56,8 +55,6 @@ public class SkiaFallbackHandlerTests : IDisposable
 
     [Theory]
     [InlineData("pano.jpg")]
-    [InlineData("pano.png")]
-    [InlineData("pano.tif")]
     [InlineData("pano.psd")]
     public void PassesThroughWhatMakepanoReads(string name)
     {

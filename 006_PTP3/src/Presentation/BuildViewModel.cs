@@ -20,20 +20,12 @@ public class BuildViewModel : LocaleViewModel
     protected BuildViewModel(BuildModel model) : base(model)
     {
         var reactive_sourceContext = SourceContext.GetOrCreate(model);
-        _project = new Bindable<Project>(Property("Project", model.Project));
-        _buildStatus = new Bindable<BuildStatus>(Property("BuildStatus", model.BuildStatus));
         _isIdle = new Bindable<bool>(Property("IsIdle", model.IsIdle));
         _outputPath = new Bindable<string>(Property("OutputPath", model.OutputPath));
-        _outputStatus = new Bindable<OutputPathStatus>(Property("OutputStatus", model.OutputStatus));
         _outputStatusIsWarning = new Bindable<bool>(Property("OutputStatusIsWarning", model.OutputStatusIsWarning));
         _outputStatusMessage = new Bindable<string>(Property("OutputStatusMessage", model.OutputStatusMessage));
         _autoSaved = new Bindable<bool>(Property("AutoSaved", model.AutoSaved));
         _selectedTarget = new Bindable<BuildTarget>(Property("SelectedTarget", model.SelectedTarget));
-        SetOutputPath = new AsyncCommand("SetOutputPath", [new CommandConfig
-        {
-            CanExecute = reactive_commandParameter => reactive_commandParameter is string,
-            Execute = async (reactive_commandParameter, reactive_ct) => await model.SetOutputPath((string)reactive_commandParameter!, reactive_ct),
-        }], Command.DefaultErrorHandler, reactive_sourceContext);
         PickOutputPath = new AsyncCommand("PickOutputPath", [new CommandConfig
         {
             Execute = async (reactive_commandParameter, reactive_ct) => await model.PickOutputPath(reactive_ct),
@@ -55,20 +47,6 @@ public class BuildViewModel : LocaleViewModel
 
     public new BuildModel Model => (BuildModel)__reactiveModel;
 
-    public Project Project
-    {
-        get => _project.GetValue();
-        set => _project.SetValue(value);
-    }
-    private Bindable<Project> _project { get; set; }
-
-    public BuildStatus BuildStatus
-    {
-        get => _buildStatus.GetValue();
-        set => _buildStatus.SetValue(value);
-    }
-    private Bindable<BuildStatus> _buildStatus { get; set; }
-
     public bool IsIdle => _isIdle.GetValue();
     private Bindable<bool> _isIdle { get; set; }
 
@@ -78,9 +56,6 @@ public class BuildViewModel : LocaleViewModel
         set => _outputPath.SetValue(value);
     }
     private Bindable<string> _outputPath { get; set; }
-
-    public OutputPathStatus OutputStatus => _outputStatus.GetValue();
-    private Bindable<OutputPathStatus> _outputStatus { get; set; }
 
     public bool OutputStatusIsWarning => _outputStatusIsWarning.GetValue();
     private Bindable<bool> _outputStatusIsWarning { get; set; }
@@ -102,7 +77,6 @@ public class BuildViewModel : LocaleViewModel
     }
     private Bindable<BuildTarget> _selectedTarget { get; set; }
 
-    public IAsyncCommand SetOutputPath { get; private set; }
     public IAsyncCommand PickOutputPath { get; private set; }
     public IAsyncCommand OpenOutputFolder { get; private set; }
     public IAsyncCommand SelectTarget { get; private set; }

@@ -68,11 +68,6 @@ public sealed partial class MainPage : PageBase
     {
         _groups.Children.Clear();
         var panoramas = _viewModel?.PanoramaPaths?.ToList() ?? [];
-        if (panoramas.Count == 0)
-        {
-            _groups.Children.Add(Text(LocaleModel.Localize("Project_Tour_Empty"), AppStyles.Colors.VeryLightGray, 14));
-            return;
-        }
         foreach (var folder in PanoramaFolderHelper.GroupByFolders(panoramas))
         {
             _groups.Children.Add(

@@ -8,8 +8,4 @@ public static class FrameNavigatorExtensions
 {
 	public static readonly DependencyProperty NavigatorInstanceProperty =
 		DependencyProperty.RegisterAttached("NavigatorInstance", typeof(INavigator), typeof(FrameNavigatorExtensions), new PropertyMetadata(null));
-
-	public static INavigator GetNavigatorInstance(DependencyObject element) => (INavigator)element.GetValue(NavigatorInstanceProperty);
-
-	public static void SetNavigatorInstance(DependencyObject element, INavigator value) => element.SetValue(NavigatorInstanceProperty, value);
 }
