@@ -7,8 +7,7 @@ namespace Uno.Material;
 public partial class MaterialColorsV1 : ResourceDictionary
 {
 	public static readonly DependencyProperty OverrideSourceProperty =
-		DependencyProperty.Register(nameof(OverrideSource), typeof(string), typeof(MaterialColorsV1),
-			new PropertyMetadata(null, (d, e) => MergedOverride.Replace((ResourceDictionary)d, e, MergedOverride.FromSource)));
+		MergedOverride.Register<string>(nameof(OverrideSource), typeof(MaterialColorsV1), MergedOverride.FromSource);
 
 	public string OverrideSource
 	{
@@ -20,12 +19,10 @@ public partial class MaterialColorsV1 : ResourceDictionary
 public partial class MaterialColorsV2 : ResourceDictionary
 {
 	public static readonly DependencyProperty OverrideSourceProperty =
-		DependencyProperty.Register(nameof(OverrideSource), typeof(string), typeof(MaterialColorsV2),
-			new PropertyMetadata(null, (d, e) => MergedOverride.Replace((ResourceDictionary)d, e, MergedOverride.FromSource)));
+		MergedOverride.Register<string>(nameof(OverrideSource), typeof(MaterialColorsV2), MergedOverride.FromSource);
 
 	public static readonly DependencyProperty OverrideDictionaryProperty =
-		DependencyProperty.Register(nameof(OverrideDictionary), typeof(ResourceDictionary), typeof(MaterialColorsV2),
-			new PropertyMetadata(null, (d, e) => MergedOverride.Replace((ResourceDictionary)d, e, v => (ResourceDictionary)v)));
+		MergedOverride.Register<ResourceDictionary>(nameof(OverrideDictionary), typeof(MaterialColorsV2), v => (ResourceDictionary)v);
 
 	public string OverrideSource
 	{
@@ -49,7 +46,12 @@ public static class MergedOverride
 	public static ResourceDictionary FromSource(object source)
 		=> Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri((string)source));
 
-	public static void Replace(ResourceDictionary owner, DependencyPropertyChangedEventArgs e, Func<object, ResourceDictionary> toDictionary)
+	/// <summary>An override property of <paramref name="owner"/>, whose value <paramref name="toDictionary"/> turns into the dictionary merged.</summary>
+	public static DependencyProperty Register<T>(string name, Type owner, Func<object, ResourceDictionary> toDictionary)
+		=> DependencyProperty.Register(name, typeof(T), owner,
+			new PropertyMetadata(null, (d, e) => Replace((ResourceDictionary)d, e, toDictionary)));
+
+	private static void Replace(ResourceDictionary owner, DependencyPropertyChangedEventArgs e, Func<object, ResourceDictionary> toDictionary)
 	{
 		var merged = _merged.GetOrCreateValue(owner);
 		if (merged.Remove(e.Property, out var old))

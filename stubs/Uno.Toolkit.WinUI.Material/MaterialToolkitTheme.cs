@@ -7,10 +7,10 @@ namespace Uno.Toolkit.UI.Material;
 
 public partial class MaterialToolkitTheme : ResourceDictionary
 {
-	public static readonly DependencyProperty ColorOverrideSourceProperty = Register<string>(nameof(ColorOverrideSource), MergedOverride.FromSource);
-	public static readonly DependencyProperty ColorOverrideDictionaryProperty = Register<ResourceDictionary>(nameof(ColorOverrideDictionary), v => (ResourceDictionary)v);
-	public static readonly DependencyProperty FontOverrideSourceProperty = Register<string>(nameof(FontOverrideSource), MergedOverride.FromSource);
-	public static readonly DependencyProperty FontOverrideDictionaryProperty = Register<ResourceDictionary>(nameof(FontOverrideDictionary), v => (ResourceDictionary)v);
+	public static readonly DependencyProperty ColorOverrideSourceProperty = MergedOverride.Register<string>(nameof(ColorOverrideSource), typeof(MaterialToolkitTheme), MergedOverride.FromSource);
+	public static readonly DependencyProperty ColorOverrideDictionaryProperty = MergedOverride.Register<ResourceDictionary>(nameof(ColorOverrideDictionary), typeof(MaterialToolkitTheme), v => (ResourceDictionary)v);
+	public static readonly DependencyProperty FontOverrideSourceProperty = MergedOverride.Register<string>(nameof(FontOverrideSource), typeof(MaterialToolkitTheme), MergedOverride.FromSource);
+	public static readonly DependencyProperty FontOverrideDictionaryProperty = MergedOverride.Register<ResourceDictionary>(nameof(FontOverrideDictionary), typeof(MaterialToolkitTheme), v => (ResourceDictionary)v);
 
 	public MaterialToolkitTheme()
 	{
@@ -45,8 +45,4 @@ public partial class MaterialToolkitTheme : ResourceDictionary
 		get => (ResourceDictionary)GetValue(FontOverrideDictionaryProperty);
 		set => SetValue(FontOverrideDictionaryProperty, value);
 	}
-
-	private static DependencyProperty Register<T>(string name, Func<object, ResourceDictionary> toDictionary)
-		=> DependencyProperty.Register(name, typeof(T), typeof(MaterialToolkitTheme),
-			new PropertyMetadata(null, (d, e) => MergedOverride.Replace((ResourceDictionary)d, e, toDictionary)));
 }
