@@ -17,6 +17,13 @@ namespace PTP3
 			return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (_, _) =>
 			{
 				var root = new Border { Name = "Root" };
+				var presenter = new ContentPresenter();
+				presenter.SetBinding(ContentPresenter.ContentProperty, new Binding
+				{
+					Path = new PropertyPath("Content"),
+					RelativeSource = new RelativeSource { Mode = RelativeSourceMode.TemplatedParent },
+				});
+				root.Child = presenter;
 				root.SetBinding(Border.CornerRadiusProperty, new Binding
 				{
 					Path = new PropertyPath("CornerRadius"),
