@@ -118,6 +118,9 @@ public static class DebugExtensions
 
         element.Loaded += (_, _) =>
         {
+            // The label is already placed from an earlier load of this element.
+            if (label.Parent != null)
+                return;
             // A label can only be added as a sibling inside a Panel. Other parents get no label at
             // all.
             if (element.Parent is not Panel parentPanel)
