@@ -82,16 +82,21 @@ namespace PTP3.Presentation.Common {
         }
 
         /// <summary>
-        /// Unlike the other handlers this one has no try/catch, so an exception thrown while saving
-        /// escapes the async void method instead of being shown in a dialog.
+        /// Like the other handlers, an exception thrown while saving is shown in a dialog and the
+        /// application stays open.
         /// </summary>
         internal async void ExitApp_Click(object sender, RoutedEventArgs e) {
-            var vm = (MainViewModel)DataContext;
-            if (!await ConfirmDiscardUnsavedChanges(vm))
-                return;
-            // Already confirmed: do not ask again when the window closes.
-            App.ConfirmCloseAsync = null;
-            App.CurrentWindow?.Close();
+            try {
+                var vm = (MainViewModel)DataContext;
+                if (!await ConfirmDiscardUnsavedChanges(vm))
+                    return;
+                // Already confirmed: do not ask again when the window closes.
+                App.ConfirmCloseAsync = null;
+                App.CurrentWindow?.Close();
+            }
+            catch (Exception ex) {
+                await ShowErrorDialog("Main_Error_Title", ex.Message);
+            }
         }
 
         internal async void AddPanoramas_Click(object sender, RoutedEventArgs e) {
