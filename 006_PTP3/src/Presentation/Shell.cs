@@ -246,12 +246,18 @@ public sealed partial class Shell : UserControl, IContentControlProvider
             );
         buildButton.Click += async (s, e) => await OnBuildClick();
 
-        var initialStatus = model.BuildStatus.Value().GetAwaiter().GetResult();
         var statusText = new TextBlock()
-            .Text(StatusToText(initialStatus))
+            .Text(string.Empty)
             .Foreground(UnoStyles.Colors.WhiteF2)
             .FontSize(12)
             .VerticalAlignment(VerticalAlignment.Center);
+
+        model.BuildStatus.Value().AsTask().ContinueWith(t =>
+        {
+            if (t.IsCompletedSuccessfully)
+                statusText.DispatcherQueue.TryEnqueue(() =>
+                    statusText.Text = StatusToText(t.Result));
+        });
 
         model.BuildStatus.ForEachAsync((status, _) =>
         {
@@ -499,7 +505,8 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
             void UpdateSidebarActiveState(App.Route route)
             {
-                content.Background = route == item.Route ? activeBrush : inactiveBrush;
+                content.DispatcherQueue.TryEnqueue(() =>
+                    content.Background = route == item.Route ? activeBrush : inactiveBrush);
             }
         });
     }
