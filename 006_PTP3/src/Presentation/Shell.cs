@@ -616,13 +616,20 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
     private async void ExitApp_Click(object sender, RoutedEventArgs e)
     {
-        if (!await ConfirmDiscardUnsavedChanges(GetProjectModel()))
+        try
         {
-            return;
-        }
+            if (!await ConfirmDiscardUnsavedChanges(GetProjectModel()))
+            {
+                return;
+            }
 
-        App.ConfirmCloseAsync = null;
-        App.CurrentWindow?.Close();
+            App.ConfirmCloseAsync = null;
+            App.CurrentWindow?.Close();
+        }
+        catch (Exception ex)
+        {
+            await ShowErrorDialog("Main_Error_Title", ex.Message);
+        }
     }
 
     private async Task OnPreviewClick()
