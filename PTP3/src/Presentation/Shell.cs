@@ -42,7 +42,6 @@ using Uno.Extensions;
 using Uno.Extensions.Hosting;
 using Uno.Extensions.Reactive;
 using Uno.Toolkit.UI;
-using UnoStyles = PTP3.Presentation.Common.AppStyles;
 using Microsoft.Extensions.DependencyInjection;
 using Windows.Storage;
 
@@ -201,7 +200,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
         var model = ShellModel.Instance;
 
         var previewButton = new Button()
-            .Background(UnoStyles.Colors.LightGray4C)
+            .Background(AppStyles.Colors.LightGray4C)
             .Padding(2, 6)
             .CornerRadius(2)
             .BorderThickness(0)
@@ -213,18 +212,18 @@ public sealed partial class Shell : UserControl, IContentControlProvider
                     .Orientation(Orientation.Horizontal)
                     .CounterAxisAlignment(AutoLayoutAlignment.Center)
                     .Children(
-                        UnoStyles.Icons.Preview.Image()
+                        AppStyles.Icons.Preview.Image()
                             .Height(16),
                         new TextBlock()
                             .Text(LocaleModel.Localize("Main_Toolbar_Preview"))
-                            .Foreground(UnoStyles.Colors.WhiteF2)
+                            .Foreground(AppStyles.Colors.WhiteF2)
                             .FontSize(12)
                     )
             );
         previewButton.Click += async (s, e) => await OnPreviewClick();
 
         var buildButton = new Button()
-            .Background(UnoStyles.Colors.DarkBlue)
+            .Background(AppStyles.Colors.DarkBlue)
             .Padding(2, 6)
             .CornerRadius(2)
             .BorderThickness(0)
@@ -236,11 +235,11 @@ public sealed partial class Shell : UserControl, IContentControlProvider
                     .Orientation(Orientation.Horizontal)
                     .CounterAxisAlignment(AutoLayoutAlignment.Center)
                     .Children(
-                        UnoStyles.Icons.Build.Image()
+                        AppStyles.Icons.Build.Image()
                             .Height(14),
                         new TextBlock()
                             .Text(LocaleModel.Localize("Main_Toolbar_Build"))
-                            .Foreground(UnoStyles.Colors.WhiteF2)
+                            .Foreground(AppStyles.Colors.WhiteF2)
                             .FontSize(12)
                     )
             );
@@ -248,7 +247,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
         var statusText = new TextBlock()
             .Text(string.Empty)
-            .Foreground(UnoStyles.Colors.WhiteF2)
+            .Foreground(AppStyles.Colors.WhiteF2)
             .FontSize(12)
             .VerticalAlignment(VerticalAlignment.Center);
 
@@ -279,7 +278,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
     private AutoLayout BuildToolbar()
         => new AutoLayout()
-            .Background(UnoStyles.Colors.MiddleGray)
+            .Background(AppStyles.Colors.MiddleGray)
             .CounterAxisAlignment(AutoLayoutAlignment.Center)
             .Justify(AutoLayoutJustify.SpaceBetween)
             .Orientation(Orientation.Horizontal)
@@ -301,19 +300,19 @@ public sealed partial class Shell : UserControl, IContentControlProvider
             .BorderBrush(AppStyles.Colors.IconSeparator)
             .Children(
                 new IconButton()
-                    .Icon(UnoStyles.Icons.OpenProject)
+                    .Icon(AppStyles.Icons.OpenProject)
                     .Width(24)
                     .Height(16)
                     .Tooltip("Main_Toolbar_OpenProject")
                     .Clicked(OpenProject_Click),
                 new IconButton()
-                    .Icon(UnoStyles.Icons.NewProject)
+                    .Icon(AppStyles.Icons.NewProject)
                     .Width(24)
                     .Height(16)
                     .Tooltip("Add_Panorama")
                     .Clicked(AddPanoramas_Click),
                 new IconButton()
-                    .Icon(UnoStyles.Icons.SaveProject)
+                    .Icon(AppStyles.Icons.SaveProject)
                     .Width(24)
                     .Height(16)
                     .Tooltip("Main_Toolbar_SaveProject")
@@ -328,16 +327,16 @@ public sealed partial class Shell : UserControl, IContentControlProvider
                 MenuBarItemWithAutoStyle(new MenuBarItem().Title(LocaleModel.Localize("Main_Menu_File")),
                     new MenuFlyoutItem()
                         .Text(LocaleModel.Localize("Main_Menu_New"))
-                        .Icon(UnoStyles.Icons.NewProject.Bitmap().ShowAsMonochrome(false))
+                        .Icon(AppStyles.Icons.NewProject.Bitmap().ShowAsMonochrome(false))
                         .Clicked(NewProject_Click),
                     new MenuFlyoutItem()
                         .Text(LocaleModel.Localize("Main_Menu_Open"))
-                        .Icon(UnoStyles.Icons.OpenProject.Bitmap().ShowAsMonochrome(false))
+                        .Icon(AppStyles.Icons.OpenProject.Bitmap().ShowAsMonochrome(false))
                         .Clicked(OpenProject_Click),
                     new MenuFlyoutSeparator(),
                     new MenuFlyoutItem()
                         .Text(LocaleModel.Localize("Main_Menu_Save"))
-                        .Icon(UnoStyles.Icons.SaveProject.Bitmap().ShowAsMonochrome(false))
+                        .Icon(AppStyles.Icons.SaveProject.Bitmap().ShowAsMonochrome(false))
                         .Clicked(SaveProject_Click),
                     new MenuFlyoutItem()
                         .Text(LocaleModel.Localize("Main_Menu_SaveAs"))
@@ -370,7 +369,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
         return new Grid()
             .ColumnDefinitions("*,Auto")
-            .Background(UnoStyles.Colors.DarkGray)
+            .Background(AppStyles.Colors.DarkGray)
             .Padding(8, 4)
             .Children(
                 new StackPanel()
@@ -397,18 +396,18 @@ public sealed partial class Shell : UserControl, IContentControlProvider
             .Child(
                 new TextBlock()
                     .Text(LocaleModel.Localize("Main_Menu_About"))
-                    .Foreground(UnoStyles.Colors.WhiteF2)
+                    .Foreground(AppStyles.Colors.WhiteF2)
                     .FontSize(12)
-                    .FontFamily(UnoStyles.Fonts.Roboto)
+                    .FontFamily(AppStyles.Fonts.Roboto)
                     .VerticalAlignment(VerticalAlignment.Center)
             );
 
         border.PointerEntered += (s, e) =>
-            border.Background = UnoStyles.Colors.HoverBackground;
+            border.Background = AppStyles.Colors.HoverBackground;
         border.PointerExited += (s, e) =>
             border.Background = new SolidColorBrush(Microsoft.UI.Colors.Transparent);
         border.PointerPressed += (s, e) =>
-            border.Background = UnoStyles.Colors.PressedBackground;
+            border.Background = AppStyles.Colors.PressedBackground;
         border.Tapped += async (s, e) =>
         {
             var dialog = new AppDialog()
@@ -454,8 +453,8 @@ public sealed partial class Shell : UserControl, IContentControlProvider
     {
         var items = new[]
         {
-            new SidebarItem(App.Route.Main,  UnoStyles.Icons.Tour,  "Main_Sidebar_Tour",   () => model.NavigateToMain()),
-            new SidebarItem(App.Route.Build, UnoStyles.Icons.Build, "Main_Sidebar_Build",  () => model.NavigateToBuild()),
+            new SidebarItem(App.Route.Main,  AppStyles.Icons.Tour,  "Main_Sidebar_Tour",   () => model.NavigateToMain()),
+            new SidebarItem(App.Route.Build, AppStyles.Icons.Build, "Main_Sidebar_Build",  () => model.NavigateToBuild()),
         };
 
         return items.Select(item =>
@@ -473,7 +472,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
                     item.Icon.Image().Width(20).Height(20),
                     new TextBlock()
                         .Text(LocaleModel.Localize(item.LabelKey))
-                        .Foreground(UnoStyles.Colors.VeryLightGray)
+                        .Foreground(AppStyles.Colors.VeryLightGray)
                         .FontSize(12)
                 );
 
