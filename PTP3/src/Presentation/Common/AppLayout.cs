@@ -14,7 +14,7 @@ namespace PTP3.Presentation.Common;
 /// </summary>
 public class AppLayout
 {
-    PageBase ddp;
+    PageBase _page;
     UIElement _toolbarActions;
     UIElement _content;
 
@@ -24,7 +24,7 @@ public class AppLayout
     /// </summary>
     public AppLayout(PageBase page)
     {
-        ddp = page;
+        _page = page;
     }
     public static AppLayout Create(PageBase page)
         => new AppLayout(page);
@@ -128,23 +128,23 @@ public class AppLayout
                                     new MenuFlyoutItem()
                                                    .Text(x => x.Localized ("Main_Menu_New"))
                                                    .Icon(AppStyles.Icons.NewProject.Bitmap().ShowAsMonochrome(false))
-                                                   .Clicked(ddp.NewProject_Click),
+                                                   .Clicked(_page.NewProject_Click),
                                     new MenuFlyoutItem()
                                                    .Text(x => x.Localized ("Main_Menu_Open"))
                                                    .Icon(AppStyles.Icons.OpenProject.Bitmap().ShowAsMonochrome(false))
-                                                   .Clicked(ddp.OpenProject_Click),
+                                                   .Clicked(_page.OpenProject_Click),
                                     new MenuFlyoutSeparator(),
                                     new MenuFlyoutItem()
                                                     .Text(x => x.Localized ("Main_Menu_Save"))
                                                     .Icon(AppStyles.Icons.SaveProject.Bitmap().ShowAsMonochrome(false))
-                                                    .Clicked(ddp.SaveProject_Click),
+                                                    .Clicked(_page.SaveProject_Click),
                                     new MenuFlyoutItem()
                                                     .Text(x => x.Localized ("Main_Menu_SaveAs"))
-                                                    .Clicked(ddp.SaveProjectAs_Click),
+                                                    .Clicked(_page.SaveProjectAs_Click),
                                     new MenuFlyoutSeparator(),
                                     new MenuFlyoutItem()
                                                    .Text(x => x.Localized ("Main_Menu_Exit"))
-                                                   .Clicked(ddp.ExitApp_Click)
+                                                   .Clicked(_page.ExitApp_Click)
                                 ),
                                 MenuBarItemWithAutoStyle (new MenuBarItem()
                                     .Title(x => x.Localized ("Main_Menu_Edit")),
@@ -162,7 +162,7 @@ public class AppLayout
                         BuildAboutButton()
                     ),
                 
-                LanguageSelector.OnLanguageChanged(LanguageSelector.Create(), async locale => await (ddp.DataContext as MainViewModel).Model.SetLocale(locale))
+                LanguageSelector.OnLanguageChanged(LanguageSelector.Create(), async locale => await (_page.DataContext as MainViewModel).Model.SetLocale(locale))
                     .FontSize (12)
                     .MinWidth (0)
                     .MinHeight (0)
@@ -197,17 +197,17 @@ public class AppLayout
                     .Icon (AppStyles.Icons.OpenProject)
                     .Width (24).Height (16)
                     .Tooltip("Main_Toolbar_OpenProject")
-                    .Clicked(ddp.OpenProject_Click),
+                    .Clicked(_page.OpenProject_Click),
                 new IconButton()
                     .Icon (AppStyles.Icons.NewProject)
                     .Width (24).Height (16)
                     .Tooltip("Add_Panorama")
-                    .Clicked(ddp.AddPanoramas_Click),
+                    .Clicked(_page.AddPanoramas_Click),
                 new IconButton()
                     .Icon (AppStyles.Icons.SaveProject)
                     .Width (24).Height (16)
                     .Tooltip("Main_Toolbar_SaveProject")
-                    .Clicked(ddp.SaveProject_Click)
+                    .Clicked(_page.SaveProject_Click)
             );
     
     /// <summary>
@@ -253,7 +253,7 @@ public class AppLayout
                 Title = LocaleModel.Localize ("Main_About_Title"),
                 Content = LocaleModel.Localize ("Main_About_Content"),
                 CloseButtonText = LocaleModel.Localize ("Main_OK"),
-                XamlRoot = ddp.XamlRoot
+                XamlRoot = _page.XamlRoot
             };
             await dlg.ShowAsync();
         };
