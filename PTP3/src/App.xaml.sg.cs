@@ -69,7 +69,7 @@ namespace PTP3
 			});
 		}
 
-		private static ControlTemplate CreateSliderTemplate()
+		private static ControlTemplate CreateScrollBarTemplate()
 		{
 			return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, Build_App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTem);
 		}
@@ -127,7 +127,7 @@ namespace PTP3
 					Height = 14,
 					MinWidth = 30,
 					CornerRadius = new CornerRadius(4),
-					Template = CreateSliderThumbTemplate(),
+					Template = CreateScrollBarThumbTemplate(),
 				};
 				Grid.SetColumn(thumb, 1);
 				horizontalRoot.Children.Add(thumb);
@@ -140,7 +140,7 @@ namespace PTP3
 					IsTabStop = false,
 					Interval = 50,
 					Opacity = 0,
-					Template = CreateSliderIncreaseTemplate(),
+					Template = CreateScrollBarLargeIncreaseTemplate(),
 				};
 				Grid.SetColumn(largeIncrease, 2);
 				horizontalRoot.Children.Add(largeIncrease);

@@ -13,10 +13,10 @@ namespace PTP3
 		private global::Microsoft.UI.Xaml.Style _component_3;
 		private IApp_Bindings Bindings;
 
-		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateSliderThumbTemplate()
+		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateScrollBarThumbTemplate()
 			=> global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ1_Thu_TemΞ0_ConTem().Build(__owner, __settings));
 
-		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateSliderIncreaseTemplate()
+		private static global::Microsoft.UI.Xaml.Controls.ControlTemplate CreateScrollBarLargeIncreaseTemplate()
 			=> global::PTP3.App_a7c604f2a37cc55242d0e569cd315faeXamlApplyExtensions.CreateControlTemplate(null, (__owner, __settings) => new global::PTP3.App.__App_a7c604f2a37cc55242d0e569cd315fae.__App_ResΞ0_ResDicΞ11_StyΞ2_Set_ValΞ0_ConTemΞ0_GriΞ1_GriΞ2_RepBut_TemΞ0_ConTem().Build(__owner, __settings));
 
 		private partial class __App_a7c604f2a37cc55242d0e569cd315fae

@@ -14,7 +14,7 @@ public partial record MainModel : LocaleModel
     /// own.
     /// </summary>
     public IState<Project> Project => ProjectModel.Project;
-    public IListFeed<Panorama> PanoramaPaths => ProjectModel.Panoramas;
+    public IListFeed<Panorama> Panoramas => ProjectModel.Panoramas;
     public IState<bool> IsModified => ProjectModel.IsModified;
     public IState<BuildStatus> BuildStatus => ProjectModel.BuildStatus;
     public IFeed<bool> IsIdle => ProjectModel.IsIdle;

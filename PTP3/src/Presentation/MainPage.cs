@@ -56,7 +56,7 @@ public sealed partial class MainPage : PageBase
 
     private void OnViewModelPropertyChanged(object? sender, PropertyChangedEventArgs e)
     {
-        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == nameof(MainViewModel.PanoramaPaths))
+        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == nameof(MainViewModel.Panoramas))
         {
             DispatcherQueue.TryEnqueue(Refresh);
         }
@@ -67,7 +67,7 @@ public sealed partial class MainPage : PageBase
     private void Refresh()
     {
         _groups.Children.Clear();
-        var panoramas = _viewModel?.PanoramaPaths?.ToList() ?? [];
+        var panoramas = _viewModel?.Panoramas?.ToList() ?? [];
         foreach (var folder in PanoramaFolderHelper.GroupByFolders(panoramas))
         {
             _groups.Children.Add(

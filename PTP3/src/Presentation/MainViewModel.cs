@@ -17,12 +17,12 @@ public class MainViewModel : LocaleViewModel
 
     protected MainViewModel(MainModel model) : base(model)
     {
-        _panoramaPaths = new Bindable<IImmutableList<Panorama>>(Property("PanoramaPaths", model.PanoramaPaths));
+        _panoramas = new Bindable<IImmutableList<Panorama>>(Property("Panoramas", model.Panoramas));
     }
 
     public new MainModel Model => (MainModel)__reactiveModel;
 
     /// <summary>The project's panoramas, for the Tour page.</summary>
-    public IImmutableList<Panorama> PanoramaPaths => _panoramaPaths.GetValue();
-    private Bindable<IImmutableList<Panorama>> _panoramaPaths { get; set; }
+    public IImmutableList<Panorama> Panoramas => _panoramas.GetValue();
+    private Bindable<IImmutableList<Panorama>> _panoramas { get; set; }
 }

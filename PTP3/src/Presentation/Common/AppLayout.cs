@@ -74,7 +74,7 @@ public class AppLayout
         MenuBarItem item,
         params MenuFlyoutItemBase[] items)
     {
-        var res = Application.Current.Resources;
+        var resources = Application.Current.Resources;
 
         // Mixed menus count as iconed: the File menu has icons on New, Open and Save, so Save As
         // and Exit receive the no-icon style.
@@ -86,7 +86,7 @@ public class AppLayout
         // items get NoIconMenuFlyoutItemStyle so their text lines up with the iconed ones; if none
         // do, they get PlainMenuFlyoutItemStyle. Separators are not MenuFlyoutItem and are never
         // restyled.
-        var style = res[
+        var style = resources[
             hasIcon
                 ? "NoIconMenuFlyoutItemStyle"
                 : "PlainMenuFlyoutItemStyle"
@@ -95,10 +95,10 @@ public class AppLayout
         // Only items without an icon are restyled, so iconed items keep whatever style they
         // already carry. If the key is absent from application resources, the indexer throws
         // rather than yielding null.
-        foreach (var item2 in items.OfType<MenuFlyoutItem>())
+        foreach (var menuItem in items.OfType<MenuFlyoutItem>())
         {
-            if (item2.Icon == null)
-                item2.Style = style;
+            if (menuItem.Icon == null)
+                menuItem.Style = style;
         }
 
         return item.Items(items);

@@ -40,7 +40,7 @@ namespace PTP3.Presentation.Common {
         internal async void SaveProject_Click(object sender, RoutedEventArgs e) {
             try {
                 var vm = (MainViewModel)DataContext;
-                await SaveProject_ClickAsync(vm);
+                await SaveProjectAsync(vm);
             }
             catch (Exception ex) {
                 await ShowErrorDialog("Main_Error_Title", ex.Message);
@@ -153,7 +153,7 @@ namespace PTP3.Presentation.Common {
             dlg.XamlRoot = XamlRoot;
             var choice = await dlg.ShowAsync();
             if (choice == Microsoft.UI.Xaml.Controls.ContentDialogResult.Primary)
-                return await SaveProject_ClickAsync(vm);
+                return await SaveProjectAsync(vm);
             // Only Discard proceeds; Cancel, or dismissing the dialog any other way, yields None
             // and stops the caller.
             return choice == Microsoft.UI.Xaml.Controls.ContentDialogResult.Secondary;
@@ -161,7 +161,7 @@ namespace PTP3.Presentation.Common {
 
         /// <summary>Saves the project to its file (or the chosen one when it has none / is temporary).</summary>
         /// <returns>true if saved, false if cancelled.</returns>
-        private async Task<bool> SaveProject_ClickAsync(MainViewModel vm) {
+        private async Task<bool> SaveProjectAsync(MainViewModel vm) {
             var project = await vm.Model.Project.Value();
             // A project with no file path, or a temporary one, has nowhere to save to, so this
             // falls back to a save-as prompt; cancelling that picker returns false, which also
