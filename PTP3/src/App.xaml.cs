@@ -77,14 +77,12 @@ public partial class App : Application
 		MainWindow.AppWindow.Closing += OnAppWindowClosing;
 
 		MainWindow.ExtendsContentIntoTitleBar = true;
-		string title = "PTP3";
-		var appWindow = MainWindow.AppWindow;
 
 		// Ensure the client area is tall enough to keep the title readable with custom buttons
-		appWindow.TitleBar.PreferredHeightOption = TitleBarHeightOption.Tall;
+		MainWindow.AppWindow.TitleBar.PreferredHeightOption = TitleBarHeightOption.Tall;
 
 		// Set the initial window title
-		MainWindow.Title = title;
+		MainWindow.Title = "PTP3";
 
 		Host = await builder.NavigateAsync<Shell>();
 	}
@@ -116,8 +114,8 @@ public partial class App : Application
 		routes.Register(
 			new RouteMap("", View: views.FindByViewModel<ShellModel>(), Nested:
 			[
-				new RouteMap((string)Route.Main, View: views.FindByViewModel<MainViewModel>(), IsDefault: defaultView == Route.Main),
-				new RouteMap((string)Route.Build, View: views.FindByViewModel<BuildViewModel>(), IsDefault: defaultView == Route.Build),
+				new RouteMap(Route.Main, View: views.FindByViewModel<MainViewModel>(), IsDefault: defaultView == Route.Main),
+				new RouteMap(Route.Build, View: views.FindByViewModel<BuildViewModel>(), IsDefault: defaultView == Route.Build),
 			]));
 	}
 }

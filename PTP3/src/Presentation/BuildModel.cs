@@ -221,16 +221,12 @@ public partial record BuildModel : LocaleModel, IModel<BuildViewModel>
             return;
         }
 
-        string path = folder.Path;
-
-        await SetOutputPath(path, ct);
+        await SetOutputPath(folder.Path, ct);
     }
 
     public async ValueTask OpenOutputFolder(CancellationToken ct = default)
     {
-        string outputPath = await OutputPath.Value(ct);
-
-        DispatcherHelper.OpenFolder(outputPath);
+        DispatcherHelper.OpenFolder(await OutputPath.Value(ct));
     }
 
     public async ValueTask SelectTarget(BuildTarget target, CancellationToken ct = default)

@@ -22,7 +22,6 @@ using HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment;
 using VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment;
 using CornerRadius = Microsoft.UI.Xaml.CornerRadius;
 using GridLengthHelper = Microsoft.UI.Xaml.GridLengthHelper;
-using PointerEventArgs = Microsoft.UI.Xaml.Input.PointerRoutedEventArgs;
 using RoutedEventArgs = Microsoft.UI.Xaml.RoutedEventArgs;
 using PointerEventHandler = Microsoft.UI.Xaml.Input.PointerEventHandler;
 using RoutedEventHandler = Microsoft.UI.Xaml.RoutedEventHandler;
@@ -127,14 +126,14 @@ public sealed partial class Shell : UserControl, IContentControlProvider
         {
             var resources = Microsoft.UI.Xaml.Application.Current.Resources;
             var hasAnyIcon = items.OfType<MenuFlyoutItem>().Any(i => i.Icon != null);
-            if (resources.TryGetValue(hasAnyIcon ? "NoIconMenuFlyoutItemStyle" : "PlainMenuFlyoutItemStyle", out var res)
-                && res is Microsoft.UI.Xaml.Style theStyle)
+            if (resources.TryGetValue(hasAnyIcon ? "NoIconMenuFlyoutItemStyle" : "PlainMenuFlyoutItemStyle", out var resource)
+                && resource is Microsoft.UI.Xaml.Style style)
             {
-                foreach (var mfi in items.OfType<MenuFlyoutItem>())
+                foreach (var menuItem in items.OfType<MenuFlyoutItem>())
                 {
-                    if (mfi.Icon == null)
+                    if (menuItem.Icon == null)
                     {
-                        mfi.Style = theStyle;
+                        menuItem.Style = style;
                     }
                 }
             }
@@ -357,8 +356,8 @@ public sealed partial class Shell : UserControl, IContentControlProvider
         var langSelector = LanguageSelector.Create()
             .OnLanguageChanged(async locale =>
             {
-                var lm = LocaleModel.Current;
-                if (lm != null) await lm.SetLocale(locale);
+                var localeModel = LocaleModel.Current;
+                if (localeModel != null) await localeModel.SetLocale(locale);
             })
             .FontSize(12)
             .MinWidth(0)
@@ -694,8 +693,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
 
     private async Task<bool> ConfirmDiscardUnsavedChanges(ProjectModel model)
     {
-        var isModified = await model.IsModified.Value();
-        if (!isModified)
+        if (!await model.IsModified.Value())
         {
             return true;
         }

@@ -425,7 +425,7 @@ public class KrpanoService
         {
             if (attr.Value.Contains($"{PanosDir}/{oldFolder}/"))
             {
-                attr.Value = attr.Value.Replace($"panos/{oldFolder}/", $"panos/{newFolder}/");
+                attr.Value = attr.Value.Replace($"{PanosDir}/{oldFolder}/", $"{PanosDir}/{newFolder}/");
             }
         }
     }

@@ -22,9 +22,9 @@ public static class AppStyles
         public static Brush IconSeparator => Palette("IconSeparatorBrush", 0xFF666666);
         public static Brush VeryLightGray => Palette("VeryLightGray", 0xFFF5F5F5);
 
-        // The menu bar item's pointer-over and pressed colours (App.3's menu bar item template).
-        public static Brush HoverBackground => Palette("LightGray4CBrush", 0xFF4B4B4B);
-        public static Brush PressedBackground => Palette("MiddleGrayBrush", 0xFF3C3C3C);
+        // The menu bar item's pointer-over and pressed colours (App.Shell's menu bar item template).
+        public static Brush HoverBackground => LightGray4C;
+        public static Brush PressedBackground => MiddleGray;
 
         /// <summary>Text that warns (the Build page's output folder status).</summary>
         public static Brush Warning => new SolidColorBrush(Color.FromArgb(0xFF, 0xF0, 0xB4, 0x29));
