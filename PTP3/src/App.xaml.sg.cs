@@ -18,11 +18,7 @@ namespace PTP3
 			{
 				var root = new Border { Name = "Root" };
 				var presenter = new ContentPresenter();
-				presenter.SetBinding(ContentPresenter.ContentProperty, new Binding
-				{
-					Path = new PropertyPath("Content"),
-					RelativeSource = new RelativeSource { Mode = RelativeSourceMode.TemplatedParent },
-				});
+				presenter.SetBinding(ContentPresenter.ContentProperty, TemplatedParentBinding("Content"));
 				root.Child = presenter;
 				root.SetBinding(Border.CornerRadiusProperty, new Binding
 				{
