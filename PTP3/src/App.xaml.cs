@@ -89,15 +89,22 @@ public partial class App : Application
 
 	async Task RunCloseConfirmationAsync()
 	{
-		if (await ConfirmCloseAsync!())
+		try
 		{
-			// Already confirmed: do not ask again when the window closes.
-			ConfirmCloseAsync = null;
-			if (CurrentWindow != MainWindow)
+			if (await ConfirmCloseAsync!())
 			{
-				CurrentWindow?.Close();
+				// Already confirmed: do not ask again when the window closes.
+				ConfirmCloseAsync = null;
+				if (CurrentWindow != MainWindow)
+				{
+					CurrentWindow?.Close();
+				}
+				MainWindow?.Close();
 			}
-			MainWindow?.Close();
+		}
+		catch (Exception ex)
+		{
+			await AppDialogs.ShowError(MainWindow!.Content!.XamlRoot!, "Main_Error_Title", ex.Message);
 		}
 	}
 

@@ -83,23 +83,23 @@ public sealed class ModelTests : IAsyncDisposable
     public async Task SetProjectSaveAsAndClear()
     {
         string image = MakeImage("pano.jpg", 400, 200);
-        var saved = new Project { ProjectFilePath = Path.Combine(_dir, "old.ptp"), OutputPath = Path.Combine(_dir, "out") }.AddPanoramas([image]);
+        var saved = new Project { ProjectFilePath = Path.Combine(_dir, "old.ptp") }.AddPanoramas([image]);
         await saved.Save();
+        // What a project built before leaves behind: none of it carries over.
+        await Projects.OutputPath.UpdateAsync(_ => Path.Combine(_dir, "out"));
+        await Projects.BuildStatus.UpdateAsync(_ => BuildStatus.Finished);
+        Projects.HasBuiltSuccessfully = true;
         await Projects.IsModified.UpdateAsync(_ => true);
 
         await Projects.SetProject(await Project.Load(saved.ProjectFilePath));
 
         Assert.False(await Projects.IsModified.Value());
-        Assert.Equal(saved.OutputPath, await Projects.OutputPath.Value());
+        Assert.Equal((string.Empty, false, BuildStatus.Idle), (await Projects.OutputPath.Value(), Projects.HasBuiltSuccessfully, await Projects.BuildStatus.Value()));
         var pano = (await WaitFor(Projects.Project, p => p!.Panoramas[0].ThumbnailPath != null))!.Panoramas[0];
         Assert.True(File.Exists(pano.ThumbnailPath));
         Assert.Equal((400, 200), (pano.ImageWidth, pano.ImageHeight));
 
-        // Save As from a cleared project: named after the file, output folder beside it.
-        await Projects.ClearProject();
-        Assert.Null(await Projects.Project.Value());
-        Assert.Equal(string.Empty, await Projects.OutputPath.Value());
-        Assert.Equal(string.Empty, Projects.LoadedProjectFilePath);
+        // Save As: named after the file, output folder beside it.
         await Projects.IsModified.UpdateAsync(_ => true);
         string path = Path.Combine(_dir, "trip", "trip.ptp");
         Directory.CreateDirectory(Path.GetDirectoryName(path)!);
@@ -108,8 +108,14 @@ public sealed class ModelTests : IAsyncDisposable
 
         var project = await Projects.Project.Value();
         Assert.Equal(("trip", Path.Combine(_dir, "trip", "output")), (project!.ProjectName, project.OutputPath));
+        Assert.Equal(project.OutputPath, await Projects.OutputPath.Value());
         Assert.False(await Projects.IsModified.Value());
         Assert.Equal(project, (await Project.Load(path)) with { Panoramas = project.Panoramas });
+
+        await Projects.ClearProject();
+        Assert.Null(await Projects.Project.Value());
+        Assert.Equal(string.Empty, await Projects.OutputPath.Value());
+        Assert.Equal(string.Empty, Projects.LoadedProjectFilePath);
     }
 
     [Fact]

@@ -24,10 +24,10 @@ public static class MarkupHelpers
         return element;
     }
 
-    /// <summary>The tooltip is the string of <paramref name="key"/> in the current language.</summary>
+    /// <summary>The tooltip is the string of <paramref name="key"/>, following language changes.</summary>
     public static T Tooltip<T>(this T element, string key) where T : FrameworkElement
     {
-        ToolTipService.SetToolTip(element, LocaleModel.Localize(key));
+        ToolTipService.SetToolTip(element, new ToolTip().Content(x => x.Localized(key)));
         return element;
     }
 

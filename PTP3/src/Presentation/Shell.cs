@@ -701,6 +701,7 @@ public sealed partial class Shell : UserControl, IContentControlProvider
         var dialog = new AppDialog
         {
             Title = LocaleModel.Localize("Main_UnsavedChanges_Title"),
+            Content = LocaleModel.Localize("Main_UnsavedChanges_Message"),
             PrimaryButtonText = LocaleModel.Localize("Main_UnsavedChanges_Save"),
             SecondaryButtonText = LocaleModel.Localize("Main_UnsavedChanges_Discard"),
             CloseButtonText = LocaleModel.Localize("Main_UnsavedChanges_Cancel"),

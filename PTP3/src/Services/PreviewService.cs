@@ -17,10 +17,11 @@ public class PreviewService
         _root = Path.GetFullPath(outputPath);
         if (_listener is null)
         {
-            _listener = new HttpListener();
-            _listener.Prefixes.Add($"http://localhost:{port}/");
-            _listener.Start();
-            _ = Task.Run(() => Serve(_listener));
+            var listener = new HttpListener();
+            listener.Prefixes.Add($"http://localhost:{port}/");
+            listener.Start();
+            _listener = listener;
+            _ = Task.Run(() => Serve(listener));
         }
 
         // A machine without a browser still serves the tour.

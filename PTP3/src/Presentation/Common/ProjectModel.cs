@@ -72,19 +72,17 @@ public partial record ProjectModel : LocaleModel
 
     /// <summary>
     /// Atomically updates Project and resets IsModified to false.
-    /// Also updates OutputPath from the project's saved value when present.
+    /// OutputPath takes the project's saved value, and the built flag and build status start over.
     /// </summary>
     public async ValueTask SetProject(Project project, CancellationToken ct = default)
     {
+        // As in ClearProject, OutputPath changes before Project, so the Build page's default
+        // folder for a project without one comes after it.
+        HasBuiltSuccessfully = false;
+        await OutputPath.UpdateAsync(_ => project.OutputPath, ct);
         await Project.UpdateAsync(_ => project, ct);
         await IsModified.UpdateAsync(_ => false, ct);
-
-        // An empty saved output path leaves the current OutputPath as it was rather than clearing
-        // it.
-        if (!string.IsNullOrEmpty(project.OutputPath))
-        {
-            await OutputPath.UpdateAsync(_ => project.OutputPath, ct);
-        }
+        await BuildStatus.UpdateAsync(_ => Models.BuildStatus.Idle, ct);
 
         // Generate thumbnails for panoramas that have never been thumbnailed or are missing dimensions
         var needsThumbnail = project.Panoramas
@@ -143,6 +141,7 @@ public partial record ProjectModel : LocaleModel
 
         await Project.UpdateAsync(_ => updated, ct);
         await IsModified.UpdateAsync(_ => false, ct);
+        await OutputPath.UpdateAsync(_ => outputPath, ct);
     }
 
     /// <summary>
