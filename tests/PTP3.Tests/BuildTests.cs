@@ -81,7 +81,7 @@ public sealed class BuildTests : IDisposable
         .AddSingleton<ProjectModel>()
         .BuildServiceProvider();
 
-    private static T WithBaseDirectory<T>(string directory, Func<T> create)
+    internal static T WithBaseDirectory<T>(string directory, Func<T> create)
     {
         object? baseDirectory = AppContext.GetData("APP_CONTEXT_BASE_DIRECTORY");
         AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", directory);

@@ -62,6 +62,15 @@ public class KrpanoServiceTests : IDisposable
             () => service.MakePanoramaParallelPerFile(_output, [new Panorama(broken, null!)]));
         Assert.Contains("makepano failed", failure.Message);
         Assert.Contains(broken, failure.Message);
+
+        // A tool that fills the stderr pipe while its stdout is still open still ends in its failure.
+        string noisyBase = Path.Combine(_temp.Path, "noisy");
+        string noisyTool = Path.Combine(Directory.CreateDirectory(Path.Combine(noisyBase, "Assets", "Binaries")).FullName, "krpanotools-linux");
+        File.WriteAllText(noisyTool, "#!/bin/sh\nhead -c 100000 /dev/zero | tr '\\0' x >&2\nexit 1\n");
+        var noisy = BuildTests.WithBaseDirectory(noisyBase, () => new KrpanoService(new SkiaFallbackHandler()));
+        failure = await Assert.ThrowsAsync<InvalidOperationException>(
+            () => noisy.MakePanoramaParallelPerFile(_output, [new Panorama(_temp.Image("a.jpg"), null!)]).WaitAsync(TimeSpan.FromSeconds(30)));
+        Assert.Contains(new string('x', 100000), failure.Message);
     }
 
     [Fact]

@@ -472,8 +472,10 @@ public class KrpanoService
         using Process process = Process.Start(startInfo) ?? throw new InvalidOperationException($"Failed to start process: {_binaryPath}");
         // Answers "y" to any confirmation prompt so the tool does not wait on input.
         process.StandardInput.WriteLine("y");
-        string output = await process.StandardOutput.ReadToEndAsync();
+        // Both streams are read at once, so a full stderr pipe cannot block the tool before stdout ends.
+        Task<string> outputRead = process.StandardOutput.ReadToEndAsync();
         string error = await process.StandardError.ReadToEndAsync();
+        string output = await outputRead;
 
         await process.WaitForExitAsync();
         Console.WriteLine($"Exit code: {process.ExitCode}");
