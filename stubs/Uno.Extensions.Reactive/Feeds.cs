@@ -165,6 +165,11 @@ internal sealed class StateSource<T>(SourceContext context, T value) : Source<T>
     {
         lock (SourceContext.Gate)
         {
+            // The state of a disposed owner keeps its last value.
+            if (Context.Token.IsCancellationRequested)
+            {
+                return;
+            }
             value = updater(value);
             foreach (var observer in _observers)
             {

@@ -13,7 +13,7 @@ public sealed class SourceContext : IAsyncDisposable
 
     private readonly CancellationTokenSource _disposed = new();
 
-    /// <summary>Cancelled when the owner is disposed: ends its ForEachAsync loops and commands.</summary>
+    /// <summary>Cancelled when the owner is disposed: ends its ForEachAsync loops and commands, and its states keep their values.</summary>
     internal CancellationToken Token => _disposed.Token;
 
     public static SourceContext GetOrCreate(object owner) => Contexts.GetValue(owner, _ => new SourceContext());
